@@ -1,4 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
+using AR.Serializeable.Objects;
 namespace engine.data
 {
 
@@ -14,7 +15,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::BonusData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::BonusData value = pair.Value;
             // A null value writes no field 2 at all, so the entry on the wire carries only its
@@ -77,7 +78,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::ChestSpawnData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::ChestSpawnData value = pair.Value;
             if (value != null)
@@ -117,7 +118,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::ChestOnMapData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::ChestOnMapData value = pair.Value;
             if (value != null)
@@ -161,7 +162,7 @@ namespace engine.data
         /// </summary>
         private static void Write(global::ElementType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::ElementType.Earth: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -201,7 +202,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::CubeData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::CubeData value = pair.Value;
             if (value != null)
@@ -241,7 +242,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::ElementTypeData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::ElementTypeData value = pair.Value;
             if (value != null)
@@ -332,7 +333,7 @@ namespace engine.data
         /// </summary>
         private static void Write(global::InstrumentForGameType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::InstrumentForGameType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -358,7 +359,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::InstrumentForGameData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::InstrumentForGameData value = pair.Value;
             if (value != null)
@@ -398,7 +399,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::KitData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::KitData value = pair.Value;
             if (value != null)
@@ -438,7 +439,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::LeagueData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::LeagueData value = pair.Value;
             if (value != null)
@@ -478,7 +479,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::LevelData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::LevelData value = pair.Value;
             if (value != null)
@@ -602,7 +603,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::LureData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::LureData value = pair.Value;
             if (value != null)
@@ -645,7 +646,7 @@ namespace engine.data
         /// </summary>
         private static void Write(global::MapData.ModeType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::MapData.ModeType.Deundiff: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -672,7 +673,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::MapRewardData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::MapRewardData value = pair.Value;
             if (value != null)
@@ -712,7 +713,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::MapSettingsData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::MapSettingsData value = pair.Value;
             if (value != null)
@@ -752,7 +753,7 @@ namespace engine.data
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::MapData> pair, global::ProtoBuf.ProtoWriter writer)
         {
             int key = pair.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(key, writer);
             global::MapData value = pair.Value;
             if (value != null)
@@ -795,7 +796,7 @@ namespace engine.data
         /// </summary>
         private static void Write(global::MiniGameType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::MiniGameType.ExploreTheCave: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;

@@ -940,7 +940,7 @@ namespace engine.data {
         /// Returning false means a DateTime is written without its Kind. Values read back do not
         /// carry the Kind they were written with.
         /// </summary>
-        protected internal override bool SerializeDateTimeKind() {
+        protected override bool SerializeDateTimeKind() {
             return false;
         }
     }

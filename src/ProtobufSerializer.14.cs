@@ -1,6 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
+using AR.Serializeable;
+using AR.Serializeable.Objects;
 
 namespace engine.data
 {
@@ -12,7 +14,7 @@ namespace engine.data
         /// InvalidCastException before anything is written. A key outside 0 to 123 matches no case,
         /// so nothing is written and no error is raised.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // The key-to-type table here must stay identical to the one in Deserialize. A value
             // written under one key can only be read back by the case with the same number. If a
@@ -417,7 +419,7 @@ namespace engine.data
         /// different object than value. For the value-type keys it is always a fresh box, so
         /// callers must use the returned object rather than the one they passed in.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // Keys must agree with Serialize case for case. Reading with a different key than the
             // one used for writing decodes the bytes as the wrong type.

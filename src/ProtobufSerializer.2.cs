@@ -17,7 +17,7 @@ namespace engine.data
 			BonusItemType bonusItemType = a.type;
 			// Enum members map to fixed wire numbers 0 to 5, independent of their underlying
 			// values. A new member needs a case here and in Read, or writing it throws.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (bonusItemType)
 			{
 				case BonusItemType.BIT_money:
@@ -44,10 +44,10 @@ namespace engine.data
 			}
 			int artikulId = a.artikulId;
 			// A negative int32 still goes out as a varint, which takes ten bytes.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(artikulId, b);
 			MoneyType moneyType = a.moneyType;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			switch (moneyType)
 			{
 				case MoneyType.MONEY_GOLD:
@@ -64,22 +64,22 @@ namespace engine.data
 					break;
 			}
 			int bonusId = a.bonusId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(bonusId, b);
 			int skillId = a.skillId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			ProtoWriter.WriteInt32(skillId, b);
 			int minAmount = a.minAmount;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 			ProtoWriter.WriteInt32(minAmount, b);
 			int maxAmount = a.maxAmount;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 			ProtoWriter.WriteInt32(maxAmount, b);
 			int weight = a.weight;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			ProtoWriter.WriteInt32(weight, b);
 			int prob = a.prob;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 			ProtoWriter.WriteInt32(prob, b);
 			// needs is written last and a null list returns early. Any field added after it would
 			// be skipped whenever needs is null, so new fields belong above this point.
@@ -329,7 +329,7 @@ namespace engine.data
 			// value, so a zero comes back as zero only if that is what the constructor sets.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 			string text = a.prefabName;
@@ -349,7 +349,7 @@ namespace engine.data
 			int num3 = a.artikulId;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num3, b);
 			}
 		}
@@ -674,7 +674,7 @@ namespace engine.data
 			// constructor's values for them.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 			string text = a.prefabName;
@@ -686,7 +686,7 @@ namespace engine.data
 			int num2 = a.bonusId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num2, b);
 			}
 		}
@@ -843,13 +843,13 @@ namespace engine.data
 			// value for it.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 			int num2 = a.chestOnMapId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num2, b);
 			}
 		}
@@ -929,7 +929,7 @@ namespace engine.data
 				List<int> list = chest_spawn_ids;
 				foreach (int current in list)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current, b);
 				}
 			}
@@ -937,7 +937,7 @@ namespace engine.data
 			int num = a.delay;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 		}

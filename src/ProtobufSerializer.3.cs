@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using AR.Serializeable;
+using AR.Serializeable.Objects;
 
 namespace engine.data
 {

@@ -83,14 +83,14 @@ namespace engine.data
             // varint type 0) and then 0x05.
             if (writeValue != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Int32 goes out as a plain varint, so a negative value takes ten bytes.
                 ProtoWriter.WriteInt32(writeValue, dest);
             }
             int writeValue0 = value.expToNextLevel;
             if (writeValue0 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue0, dest);
             }
             float writeValue1 = value.HPonLevel;
@@ -104,7 +104,7 @@ namespace engine.data
             bool writeValue2 = value.isCapLevel;
             if (writeValue2 != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(writeValue2, dest);
             }
         }
@@ -303,7 +303,7 @@ namespace engine.data
             int writeValue = value.id;
             if (writeValue != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue, dest);
             }
             string writeValue0 = value.title;
@@ -317,19 +317,19 @@ namespace engine.data
             int writeValue1 = value.lureBonusId;
             if (writeValue1 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue1, dest);
             }
             int writeValue2 = value.lifeTime;
             if (writeValue2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue2, dest);
             }
             int writeValue3 = value.lureRemoveDistance;
             if (writeValue3 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue3, dest);
             }
             string writeValue4 = value.prefabName;
@@ -341,19 +341,19 @@ namespace engine.data
             int writeValue5 = value.minCoolDown;
             if (writeValue5 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue5, dest);
             }
             int writeValue6 = value.maxCoolDown;
             if (writeValue6 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue6, dest);
             }
             int writeValue7 = value.maxMonAtLure;
             if (writeValue7 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue7, dest);
             }
         }
@@ -476,19 +476,19 @@ namespace engine.data
             int writeValue = value.id;
             if (writeValue != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue, dest);
             }
             int writeValue0 = value.mapDataSettingID;
             if (writeValue0 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue0, dest);
             }
             int writeValue1 = value.modeDataSettingID;
             if (writeValue1 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue1, dest);
             }
             MapData.ModeType writeValue2 = value.modeType;
@@ -497,7 +497,7 @@ namespace engine.data
             // and in the matching switch in Read.
             if (writeValue2 != default(MapData.ModeType))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 switch (writeValue2)
                 {
                     case MapData.ModeType.DeathMatch:
@@ -517,7 +517,7 @@ namespace engine.data
                 List<int> writeItemList = writeValue3;
                 foreach (int writeItem in writeItemList)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(writeItem, dest);
                 }
             }
@@ -527,7 +527,7 @@ namespace engine.data
                 List<int> writeItemList = writeValue4;
                 foreach (int writeItem in writeItemList)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(writeItem, dest);
                 }
             }
@@ -548,7 +548,7 @@ namespace engine.data
             int writeValue6 = value.limitNPCs;
             if (writeValue6 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(writeValue6, dest);
             }
         }
@@ -620,7 +620,7 @@ namespace engine.data
                         else
                         {
                             SubItemToken subToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 (newItemValue).Add(source.ReadInt32());
                             }
@@ -647,7 +647,7 @@ namespace engine.data
                         else
                         {
                             SubItemToken subToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 (newItemValue0).Add(source.ReadInt32());
                             }

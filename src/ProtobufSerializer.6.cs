@@ -12,8 +12,8 @@ private static void Write(MapRewardData obj, ProtoWriter writer){
 if (object.ReferenceEquals(obj.GetType(), typeof(MapRewardData))){}
 else {ThrowUnexpectedSubtype(typeof(MapRewardData), obj.GetType());}
 {float val = obj.finishRaceTime; if(val != default(float)){ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer); ProtoWriter.WriteSingle(val, writer);}}
-{int val = obj.bonusId; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
-{int val = obj.extraBonusId; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}}
+{int val = obj.bonusId; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.extraBonusId; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}}
 /// <summary>
 /// The object is created lazily on the first field and registered with NoteObject so the reader can
 /// track the reference. The trailing check creates it even for an empty message, so this never
@@ -69,14 +69,14 @@ default: if(obj == null) {MapStorageData obj_local = new MapStorageData(); Proto
 private static void Write(MiniGameData obj, ProtoWriter writer){
 if (object.ReferenceEquals(obj.GetType(), typeof(MiniGameData))){}
 else {ThrowUnexpectedSubtype(typeof(MiniGameData), obj.GetType());}
-{int val = obj.id; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}
+{int val = obj.id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}
 {string val = obj.title; if(val != null){ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(val, writer);}}
-{global::MiniGameType val = obj.type; ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+{global::MiniGameType val = obj.type; ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 // Only POT_JACK can be written. Any other value, including an undefined cast, throws after the
 // field header has already been emitted.
 switch(val){ case global::MiniGameType.POT_JACK: ProtoWriter.WriteInt32((int)val, writer); break; default: ProtoWriter.ThrowEnumException(writer, val); break;}}
 {string val = obj.prefab; if(val != null){ProtoWriter.WriteFieldHeader(4, WireType.String, writer); ProtoWriter.WriteString(val, writer);}}
-{int val = obj.winBonusId; ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}
+{int val = obj.winBonusId; ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}
 // Each bar becomes its own field-6 sub-message. Order is preserved, so the read side rebuilds the
 // list in the same order.
 if (obj.bars != null) {var lst = obj.bars; foreach ( var item in lst ) { ProtoWriter.WriteFieldHeader(6, WireType.String, writer); var token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer);}}}
@@ -105,9 +105,9 @@ default: if(obj == null) {MiniGameStorageData obj_local = new MiniGameStorageDat
 private static void Write(ModeSettingsData obj, ProtoWriter writer){
 if (object.ReferenceEquals(obj.GetType(), typeof(ModeSettingsData))){}
 else {ThrowUnexpectedSubtype(typeof(ModeSettingsData), obj.GetType());}
-{int val = obj.limitTime; if(val != default(int)){ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
-{int val = obj.limitStartTime; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
-{int val = obj.limitPlayers; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}}
+{int val = obj.limitTime; if(val != default(int)){ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.limitStartTime; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.limitPlayers; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}}
 private static ModeSettingsData Read(ModeSettingsData obj, ProtoReader reader){ while(reader.ReadFieldHeader() > 0){switch(reader.FieldNumber){
 case 1:{if(obj == null) {ModeSettingsData obj_local = new ModeSettingsData(); ProtoReader.NoteObject(obj_local, reader); obj = obj_local;} int val = reader.ReadInt32(); obj.limitTime = val;} continue;
 case 2:{if(obj == null) {ModeSettingsData obj_local = new ModeSettingsData(); ProtoReader.NoteObject(obj_local, reader); obj = obj_local;} int val = reader.ReadInt32(); obj.limitStartTime = val;} continue;
@@ -124,18 +124,18 @@ default: if(obj == null) {ModeSettingsStorageData obj_local = new ModeSettingsSt
 /// true.
 /// </summary>
 private static void Write(NeedData obj, ProtoWriter writer){
-{global::NeedTypes val = obj.type; if(val != default(global::NeedTypes)){ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+{global::NeedTypes val = obj.type; if(val != default(global::NeedTypes)){ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // A non-zero type must be one of the listed members or the write throws. Every new NeedTypes
 // member needs a case here. The enum's zero value is never written and reads back as the
 // constructor default.
 switch(val){ case global::NeedTypes.NEED_POSSES: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_LEVEL: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_REGISTRED: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_IAP: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_PAY: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_BUY_BATTLE_PASS: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_BUY_SALES_UPDATE: ProtoWriter.WriteInt32((int)val, writer); break; case global::NeedTypes.NEED_TIME: ProtoWriter.WriteInt32((int)val, writer); break; default: ProtoWriter.ThrowEnumException(writer, val); break;}}}
-{int val = obj.levelMin; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
-{int val = obj.levelMax; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.levelMin; if(val != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.levelMax; if(val != default(int)){ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
 {double val = obj.fromDateTime; if(val != default(double)){ProtoWriter.WriteFieldHeader(4, WireType.Fixed64, writer); ProtoWriter.WriteDouble(val, writer);}}
 {double val = obj.toDateTime; if(val != default(double)){ProtoWriter.WriteFieldHeader(5, WireType.Fixed64, writer); ProtoWriter.WriteDouble(val, writer);}}
 {double val = obj.fromRegTime; if(val != default(double)){ProtoWriter.WriteFieldHeader(6, WireType.Fixed64, writer); ProtoWriter.WriteDouble(val, writer);}}
 {double val = obj.toRegTime; if(val != default(double)){ProtoWriter.WriteFieldHeader(7, WireType.Fixed64, writer); ProtoWriter.WriteDouble(val, writer);}}
-{bool val = obj.payFlag; if(val){ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer); ProtoWriter.WriteBoolean(val, writer);}}
-{int val = obj.artikulId; if(val != default(int)){ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}
-{int val = obj.count; if(val != default(int)){ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer); ProtoWriter.WriteInt32(val, writer);}}}
+{bool val = obj.payFlag; if(val){ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer); ProtoWriter.WriteBoolean(val, writer);}}
+{int val = obj.artikulId; if(val != default(int)){ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}
+{int val = obj.count; if(val != default(int)){ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer); ProtoWriter.WriteInt32(val, writer);}}}
 }}

@@ -175,7 +175,7 @@ namespace engine.data
 				// gives the same default back. Reading into an existing instance leaves that
 				// member's old value in place, because Read assigns only the fields present in the
 				// stream.
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
@@ -299,7 +299,7 @@ namespace engine.data
 			
 			{
 				var __typedRef = instance.id;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
@@ -335,7 +335,7 @@ namespace engine.data
 				// The default rarity is not written, so on read a missing field 7 leaves
 				// rarityType as it was. Any value other than the four named ones raises an error
 				// on write.
-				if (__typedRef != default(RarityType)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				if (__typedRef != default(RarityType)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					var __enum = (RarityType)__newRef;
 					switch(__enum) {
 						case RarityType.Common: ProtoWriter.WriteInt32((int)RarityType.Common, writer); break;
@@ -349,7 +349,7 @@ namespace engine.data
 			
 			{
 				var __typedRef = instance.elementTypeDataID;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
@@ -517,27 +517,27 @@ namespace engine.data
 				var __typedRef = instance.level;
 				// WriteInt32 uses plain varint encoding, so a negative value is sign-extended to
 				// ten bytes. For example, 1 takes one byte and -1 takes ten.
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
 				var __typedRef = instance.hp;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
 				var __typedRef = instance.damage;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
 				var __typedRef = instance.essentialCount;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
 				var __typedRef = instance.monCount;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 		}
 		static PixelmonLevelData Read(PixelmonLevelData instance, ProtoReader reader)
@@ -712,7 +712,7 @@ namespace engine.data
 			
 			{
 				var __typedRef = instance.id;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 			
 			{
@@ -720,7 +720,7 @@ namespace engine.data
 				// The default potion type is not written, so on read a missing field 2 leaves
 				// potionType as it was. Any value other than the four named ones raises an error
 				// on write.
-				if (__typedRef != default(PotionType)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				if (__typedRef != default(PotionType)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					var __enum = (PotionType)__newRef;
 					switch(__enum) {
 						case PotionType.Heart: ProtoWriter.WriteInt32((int)PotionType.Heart, writer); break;
@@ -734,7 +734,7 @@ namespace engine.data
 			
 			{
 				var __typedRef = instance.value;
-				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
+				if (__typedRef != default(int)) { object __newRef = __typedRef; ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32((int)__newRef, writer); }
 			}
 		}
 		static PotionData Read(PotionData instance, ProtoReader reader)
