@@ -251,10 +251,10 @@ namespace engine.data {
                 case RarityType.Common:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RarityType.Rare:
+                case RarityType.Unusual:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RarityType.SuperRare:
+                case RarityType.Rare:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 case RarityType.Legendary:
@@ -278,10 +278,10 @@ namespace engine.data {
                     result = RarityType.Common;
                     break;
                 case 1:
-                    result = RarityType.Rare;
+                    result = RarityType.Unusual;
                     break;
                 case 2:
-                    result = RarityType.SuperRare;
+                    result = RarityType.Rare;
                     break;
                 case 3:
                     result = RarityType.Legendary;

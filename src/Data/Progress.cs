@@ -7,8 +7,7 @@ public enum ElementType
 
 public enum RarityType
 {
-    Common = 0, Unusual = 1, Rare = 2, Legendary = 3,
-    SuperRare = 1
+    Common = 0, Unusual = 1, Rare = 2, Legendary = 3
 }
 
 public class PixelMonData

@@ -149,8 +149,9 @@ namespace engine.data.Tests
         [Fact]
         public void SingleValuesAndTheTypeTable()
         {
-            // RarityType on its own goes through its own table (Rare is wire number 1 there).
-            Assert.Equal(new byte[] { 0x08, 0x01 }, Model.Write(RarityType.Rare));
+            // RarityType on its own takes the same wire number as inside PixelMonData (Rare is 2).
+            Assert.Equal(new byte[] { 0x08, 0x02 }, Model.Write(RarityType.Rare));
+            Assert.Equal(new byte[] { 0x38, 0x02 }, Model.Write(new PixelMonData { rarityType = RarityType.Rare }));
             Assert.Equal(RarityType.Rare, Model.Read(Model.Write(RarityType.Rare), typeof(RarityType)));
             Model.RoundTrip(new KeyValuePair<MoneyType, int>(MoneyType.Coin, -40));
             Model.RoundTrip(new KeyValuePair<string, BankData>("gold", new BankData { key = "gold", title = "Gold", sortNum = 2, moneyType = MoneyType.Usd, moneyCount = 10 }));
