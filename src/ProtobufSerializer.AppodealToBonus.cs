@@ -1158,7 +1158,5 @@ namespace engine.data
             }
             return instance;
         }
-
-        private static readonly Dictionary<Type, int> knownTypes;
     }
 }

@@ -8,6 +8,8 @@ namespace engine.data
 {
     public sealed partial class ProtobufSerializer : TypeModel
     {
+        private static readonly Dictionary<Type, int> knownTypes;
+
         /// <summary>
         /// Runs once, before any static or instance use of ProtobufSerializer. If it throws, the
         /// type cannot be used for the rest of the process.
