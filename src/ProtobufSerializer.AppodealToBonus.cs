@@ -23,8 +23,7 @@ namespace engine.data
             // Zero is the protobuf default and is not written. On read, an absent field leaves the
             // target's current value in place. Example: id 300 is written as header byte 8 (field
             // 1 shifted left by 3, wire type 0), then the varint bytes 0xAC 0x02.
-            bool flag = id != 0;
-            if (flag)
+            if (id != 0)
             {
                 // A negative value written as a varint int32 is sign-extended to 64 bits, so -1
                 // costs 10 bytes plus the header.
@@ -32,8 +31,7 @@ namespace engine.data
                 ProtoWriter.WriteInt32(id, dest);
             }
             string tag = instance.tag;
-            bool flag2 = tag != null;
-            if (flag2)
+            if (tag != null)
             {
                 // Strings are length-delimited UTF-8. Example: tag "ab" is written as header byte
                 // 18 (field 2, wire type 2), length 2, then the two characters.
@@ -58,14 +56,12 @@ namespace engine.data
             // StartSubItem.
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
                     // The instance is created lazily on the first field, so a caller-supplied
                     // instance is filled in place. NoteObject registers the new object with the
                     // reader before any of its fields are set.
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new AppodealNetworkData();
                         ProtoReader.NoteObject(instance, source);
@@ -75,30 +71,25 @@ namespace engine.data
                 }
                 else
                 {
-                    bool flag3 = fieldNumber == 2;
-                    if (flag3)
+                    if (fieldNumber == 2)
                     {
-                        bool flag4 = instance == null;
-                        if (flag4)
+                        if (instance == null)
                         {
                             instance = new AppodealNetworkData();
                             ProtoReader.NoteObject(instance, source);
                         }
                         string text = source.ReadString();
                         // A null result does not overwrite the current tag.
-                        bool flag5 = text != null;
-                        if (flag5)
+                        if (text != null)
                         {
                             instance.tag = text;
                         }
                     }
                     else
                     {
-                        bool flag6 = fieldNumber == 3;
-                        if (flag6)
+                        if (fieldNumber == 3)
                         {
-                            bool flag7 = instance == null;
-                            if (flag7)
+                            if (instance == null)
                             {
                                 instance = new AppodealNetworkData();
                                 ProtoReader.NoteObject(instance, source);
@@ -111,8 +102,7 @@ namespace engine.data
                             // Unknown field numbers are skipped and not kept. The instance is
                             // still created first, so a message with only unknown fields yields an
                             // object.
-                            bool flag8 = instance == null;
-                            if (flag8)
+                            if (instance == null)
                             {
                                 instance = new AppodealNetworkData();
                                 ProtoReader.NoteObject(instance, source);
@@ -123,8 +113,7 @@ namespace engine.data
                 }
             }
             // A message with no fields at all still returns a new instance, never null.
-            bool flag9 = instance == null;
-            if (flag9)
+            if (instance == null)
             {
                 instance = new AppodealNetworkData();
                 ProtoReader.NoteObject(instance, source);
@@ -139,8 +128,7 @@ namespace engine.data
         private static void Write(AppodealNetworkStorageData instance, ProtoWriter dest)
         {
             Dictionary<int, AppodealNetworkData> data = instance.Data;
-            bool flag = data != null;
-            if (flag)
+            if (data != null)
             {
                 // Entries are written in the dictionary's enumeration order, which Dictionary does
                 // not promise. Equal maps can therefore produce different bytes.
@@ -161,11 +149,9 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new AppodealNetworkStorageData();
                         ProtoReader.NoteObject(instance, source);
@@ -174,8 +160,7 @@ namespace engine.data
                     // merges entries into it.
                     Dictionary<int, AppodealNetworkData> data = instance.Data;
                     Dictionary<int, AppodealNetworkData> dictionary = data;
-                    bool flag3 = data == null;
-                    if (flag3)
+                    if (data == null)
                     {
                         data = new Dictionary<int, AppodealNetworkData>();
                     }
@@ -205,16 +190,14 @@ namespace engine.data
                     // references are equal, and the setter is not called. If Data was null, the
                     // new dictionary is stored here.
                     dictionary = ((dictionary == data) ? null : data);
-                    bool flag4 = dictionary != null;
-                    if (flag4)
+                    if (dictionary != null)
                     {
                         instance.Data = dictionary;
                     }
                 }
                 else
                 {
-                    bool flag5 = instance == null;
-                    if (flag5)
+                    if (instance == null)
                     {
                         instance = new AppodealNetworkStorageData();
                         ProtoReader.NoteObject(instance, source);
@@ -224,8 +207,7 @@ namespace engine.data
                     source.SkipField();
                 }
             }
-            bool flag6 = instance == null;
-            if (flag6)
+            if (instance == null)
             {
                 instance = new AppodealNetworkStorageData();
                 ProtoReader.NoteObject(instance, source);
@@ -240,8 +222,7 @@ namespace engine.data
                 TypeModel.ThrowUnexpectedSubtype(typeof(ArtikulData), instance.GetType());
             }
             int id = instance.id;
-            bool flag = id != 0;
-            if (flag)
+            if (id != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
@@ -249,8 +230,7 @@ namespace engine.data
             ArtikulType artikulType = instance.artikulType;
             // None is value 0, the default, and is omitted. A message without field 2 leaves
             // artikulType untouched on read.
-            bool flag2 = artikulType != ArtikulType.None;
-            if (flag2)
+            if (artikulType != ArtikulType.None)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // Each enum member maps to a fixed number, so reordering the C# enum does not
@@ -288,29 +268,25 @@ namespace engine.data
                 }
             }
             string title = instance.title;
-            bool flag3 = title != null;
-            if (flag3)
+            if (title != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(title, dest);
             }
             string description = instance.description;
-            bool flag4 = description != null;
-            if (flag4)
+            if (description != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 ProtoWriter.WriteString(description, dest);
             }
             int maxCount = instance.maxCount;
-            bool flag5 = maxCount != 0;
-            if (flag5)
+            if (maxCount != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(maxCount, dest);
             }
             List<NeedData> needs = instance.needs;
-            bool flag6 = needs != null;
-            if (flag6)
+            if (needs != null)
             {
                 foreach (NeedData instance2 in needs)
                 {
@@ -323,8 +299,7 @@ namespace engine.data
                 }
             }
             Dictionary<SkillId, SkillData> skills = instance.skills;
-            bool flag7 = skills != null;
-            if (flag7)
+            if (skills != null)
             {
                 foreach (KeyValuePair<SkillId, SkillData> keyValuePair in skills)
                 {
@@ -337,8 +312,7 @@ namespace engine.data
                 }
             }
             string imagePath = instance.imagePath;
-            bool flag8 = imagePath != null;
-            if (flag8)
+            if (imagePath != null)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
                 ProtoWriter.WriteString(imagePath, dest);
@@ -350,11 +324,9 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new ArtikulData();
                         ProtoReader.NoteObject(instance, source);
@@ -364,11 +336,9 @@ namespace engine.data
                 }
                 else
                 {
-                    bool flag3 = fieldNumber == 2;
-                    if (flag3)
+                    if (fieldNumber == 2)
                     {
-                        bool flag4 = instance == null;
-                        if (flag4)
+                        if (instance == null)
                         {
                             instance = new ArtikulData();
                             ProtoReader.NoteObject(instance, source);
@@ -413,47 +383,39 @@ namespace engine.data
                     }
                     else
                     {
-                        bool flag5 = fieldNumber == 3;
-                        if (flag5)
+                        if (fieldNumber == 3)
                         {
-                            bool flag6 = instance == null;
-                            if (flag6)
+                            if (instance == null)
                             {
                                 instance = new ArtikulData();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             string text = source.ReadString();
-                            bool flag7 = text != null;
-                            if (flag7)
+                            if (text != null)
                             {
                                 instance.title = text;
                             }
                         }
                         else
                         {
-                            bool flag8 = fieldNumber == 4;
-                            if (flag8)
+                            if (fieldNumber == 4)
                             {
-                                bool flag9 = instance == null;
-                                if (flag9)
+                                if (instance == null)
                                 {
                                     instance = new ArtikulData();
                                     ProtoReader.NoteObject(instance, source);
                                 }
                                 string text2 = source.ReadString();
-                                bool flag10 = text2 != null;
-                                if (flag10)
+                                if (text2 != null)
                                 {
                                     instance.description = text2;
                                 }
                             }
                             else
                             {
-                                bool flag11 = fieldNumber == 5;
-                                if (flag11)
+                                if (fieldNumber == 5)
                                 {
-                                    bool flag12 = instance == null;
-                                    if (flag12)
+                                    if (instance == null)
                                     {
                                         instance = new ArtikulData();
                                         ProtoReader.NoteObject(instance, source);
@@ -463,19 +425,16 @@ namespace engine.data
                                 }
                                 else
                                 {
-                                    bool flag13 = fieldNumber == 6;
-                                    if (flag13)
+                                    if (fieldNumber == 6)
                                     {
-                                        bool flag14 = instance == null;
-                                        if (flag14)
+                                        if (instance == null)
                                         {
                                             instance = new ArtikulData();
                                             ProtoReader.NoteObject(instance, source);
                                         }
                                         List<NeedData> needs = instance.needs;
                                         List<NeedData> list = needs;
-                                        bool flag15 = needs == null;
-                                        if (flag15)
+                                        if (needs == null)
                                         {
                                             needs = new List<NeedData>();
                                         }
@@ -503,27 +462,23 @@ namespace engine.data
                                         // assigned. Reading into a populated instance therefore
                                         // adds to its needs rather than replacing them.
                                         list = ((list == needs) ? null : needs);
-                                        bool flag16 = list != null;
-                                        if (flag16)
+                                        if (list != null)
                                         {
                                             instance.needs = list;
                                         }
                                     }
                                     else
                                     {
-                                        bool flag17 = fieldNumber == 7;
-                                        if (flag17)
+                                        if (fieldNumber == 7)
                                         {
-                                            bool flag18 = instance == null;
-                                            if (flag18)
+                                            if (instance == null)
                                             {
                                                 instance = new ArtikulData();
                                                 ProtoReader.NoteObject(instance, source);
                                             }
                                             Dictionary<SkillId, SkillData> skills = instance.skills;
                                             Dictionary<SkillId, SkillData> dictionary = skills;
-                                            bool flag19 = skills == null;
-                                            if (flag19)
+                                            if (skills == null)
                                             {
                                                 skills = new Dictionary<SkillId, SkillData>();
                                             }
@@ -543,34 +498,29 @@ namespace engine.data
                                             // reassigned. A duplicate SkillId, whether within the
                                             // input or already in the dictionary, makes Add throw.
                                             dictionary = ((dictionary == skills) ? null : skills);
-                                            bool flag20 = dictionary != null;
-                                            if (flag20)
+                                            if (dictionary != null)
                                             {
                                                 instance.skills = dictionary;
                                             }
                                         }
                                         else
                                         {
-                                            bool flag21 = fieldNumber == 8;
-                                            if (flag21)
+                                            if (fieldNumber == 8)
                                             {
-                                                bool flag22 = instance == null;
-                                                if (flag22)
+                                                if (instance == null)
                                                 {
                                                     instance = new ArtikulData();
                                                     ProtoReader.NoteObject(instance, source);
                                                 }
                                                 string text3 = source.ReadString();
-                                                bool flag23 = text3 != null;
-                                                if (flag23)
+                                                if (text3 != null)
                                                 {
                                                     instance.imagePath = text3;
                                                 }
                                             }
                                             else
                                             {
-                                                bool flag24 = instance == null;
-                                                if (flag24)
+                                                if (instance == null)
                                                 {
                                                     instance = new ArtikulData();
                                                     ProtoReader.NoteObject(instance, source);
@@ -587,8 +537,7 @@ namespace engine.data
                     }
                 }
             }
-            bool flag25 = instance == null;
-            if (flag25)
+            if (instance == null)
             {
                 instance = new ArtikulData();
                 ProtoReader.NoteObject(instance, source);
@@ -599,8 +548,7 @@ namespace engine.data
         private static void Write(ArtikulStorageData instance, ProtoWriter dest)
         {
             Dictionary<int, ArtikulData> data = instance.Data;
-            bool flag = data != null;
-            if (flag)
+            if (data != null)
             {
                 foreach (KeyValuePair<int, ArtikulData> keyValuePair in data)
                 {
@@ -619,19 +567,16 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new ArtikulStorageData();
                         ProtoReader.NoteObject(instance, source);
                     }
                     Dictionary<int, ArtikulData> data = instance.Data;
                     Dictionary<int, ArtikulData> dictionary = data;
-                    bool flag3 = data == null;
-                    if (flag3)
+                    if (data == null)
                     {
                         data = new Dictionary<int, ArtikulData>();
                     }
@@ -652,16 +597,14 @@ namespace engine.data
                     // Only a newly created dictionary is stored. An existing one was filled in
                     // place.
                     dictionary = ((dictionary == data) ? null : data);
-                    bool flag4 = dictionary != null;
-                    if (flag4)
+                    if (dictionary != null)
                     {
                         instance.Data = dictionary;
                     }
                 }
                 else
                 {
-                    bool flag5 = instance == null;
-                    if (flag5)
+                    if (instance == null)
                     {
                         instance = new ArtikulStorageData();
                         ProtoReader.NoteObject(instance, source);
@@ -669,8 +612,7 @@ namespace engine.data
                     source.SkipField();
                 }
             }
-            bool flag6 = instance == null;
-            if (flag6)
+            if (instance == null)
             {
                 instance = new ArtikulStorageData();
                 ProtoReader.NoteObject(instance, source);
@@ -685,22 +627,19 @@ namespace engine.data
                 TypeModel.ThrowUnexpectedSubtype(typeof(BankData), instance.GetType());
             }
             string key = instance.key;
-            bool flag = key != null;
-            if (flag)
+            if (key != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(key, dest);
             }
             string title = instance.title;
-            bool flag2 = title != null;
-            if (flag2)
+            if (title != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(title, dest);
             }
             int sortNum = instance.sortNum;
-            bool flag3 = sortNum != 0;
-            if (flag3)
+            if (sortNum != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(sortNum, dest);
@@ -708,8 +647,7 @@ namespace engine.data
             MoneyType moneyType = instance.moneyType;
             // Rub is value 0, the default, and is omitted. Reading a record without field 4 leaves
             // moneyType unchanged.
-            bool flag4 = moneyType != MoneyType.Rub;
-            if (flag4)
+            if (moneyType != MoneyType.Rub)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 switch (moneyType)
@@ -730,8 +668,7 @@ namespace engine.data
                 }
             }
             int moneyCount = instance.moneyCount;
-            bool flag5 = moneyCount != 0;
-            if (flag5)
+            if (moneyCount != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(moneyCount, dest);
@@ -743,47 +680,39 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new BankData();
                         ProtoReader.NoteObject(instance, source);
                     }
                     string text = source.ReadString();
-                    bool flag3 = text != null;
-                    if (flag3)
+                    if (text != null)
                     {
                         instance.key = text;
                     }
                 }
                 else
                 {
-                    bool flag4 = fieldNumber == 2;
-                    if (flag4)
+                    if (fieldNumber == 2)
                     {
-                        bool flag5 = instance == null;
-                        if (flag5)
+                        if (instance == null)
                         {
                             instance = new BankData();
                             ProtoReader.NoteObject(instance, source);
                         }
                         string text2 = source.ReadString();
-                        bool flag6 = text2 != null;
-                        if (flag6)
+                        if (text2 != null)
                         {
                             instance.title = text2;
                         }
                     }
                     else
                     {
-                        bool flag7 = fieldNumber == 3;
-                        if (flag7)
+                        if (fieldNumber == 3)
                         {
-                            bool flag8 = instance == null;
-                            if (flag8)
+                            if (instance == null)
                             {
                                 instance = new BankData();
                                 ProtoReader.NoteObject(instance, source);
@@ -793,11 +722,9 @@ namespace engine.data
                         }
                         else
                         {
-                            bool flag9 = fieldNumber == 4;
-                            if (flag9)
+                            if (fieldNumber == 4)
                             {
-                                bool flag10 = instance == null;
-                                if (flag10)
+                                if (instance == null)
                                 {
                                     instance = new BankData();
                                     ProtoReader.NoteObject(instance, source);
@@ -827,11 +754,9 @@ namespace engine.data
                             }
                             else
                             {
-                                bool flag11 = fieldNumber == 5;
-                                if (flag11)
+                                if (fieldNumber == 5)
                                 {
-                                    bool flag12 = instance == null;
-                                    if (flag12)
+                                    if (instance == null)
                                     {
                                         instance = new BankData();
                                         ProtoReader.NoteObject(instance, source);
@@ -841,8 +766,7 @@ namespace engine.data
                                 }
                                 else
                                 {
-                                    bool flag13 = instance == null;
-                                    if (flag13)
+                                    if (instance == null)
                                     {
                                         instance = new BankData();
                                         ProtoReader.NoteObject(instance, source);
@@ -854,8 +778,7 @@ namespace engine.data
                     }
                 }
             }
-            bool flag14 = instance == null;
-            if (flag14)
+            if (instance == null)
             {
                 instance = new BankData();
                 ProtoReader.NoteObject(instance, source);
@@ -866,8 +789,7 @@ namespace engine.data
         private static void Write(BankStorageData instance, ProtoWriter dest)
         {
             Dictionary<string, BankData> data = instance.Data;
-            bool flag = data != null;
-            if (flag)
+            if (data != null)
             {
                 foreach (KeyValuePair<string, BankData> keyValuePair in data)
                 {
@@ -885,19 +807,16 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new BankStorageData();
                         ProtoReader.NoteObject(instance, source);
                     }
                     Dictionary<string, BankData> data = instance.Data;
                     Dictionary<string, BankData> dictionary = data;
-                    bool flag3 = data == null;
-                    if (flag3)
+                    if (data == null)
                     {
                         data = new Dictionary<string, BankData>();
                     }
@@ -918,16 +837,14 @@ namespace engine.data
                     // Only a dictionary created above is assigned. A reused one was already
                     // filled.
                     dictionary = ((dictionary == data) ? null : data);
-                    bool flag4 = dictionary != null;
-                    if (flag4)
+                    if (dictionary != null)
                     {
                         instance.Data = dictionary;
                     }
                 }
                 else
                 {
-                    bool flag5 = instance == null;
-                    if (flag5)
+                    if (instance == null)
                     {
                         instance = new BankStorageData();
                         ProtoReader.NoteObject(instance, source);
@@ -935,8 +852,7 @@ namespace engine.data
                     source.SkipField();
                 }
             }
-            bool flag6 = instance == null;
-            if (flag6)
+            if (instance == null)
             {
                 instance = new BankStorageData();
                 ProtoReader.NoteObject(instance, source);
@@ -952,8 +868,7 @@ namespace engine.data
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             string title = instance.title;
-            bool flag = title != null;
-            if (flag)
+            if (title != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(title, dest);
@@ -967,8 +882,7 @@ namespace engine.data
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(maxAmount, dest);
             List<NeedData> needs = instance.needs;
-            bool flag2 = needs != null;
-            if (flag2)
+            if (needs != null)
             {
                 // needs of a bonus go under field 5 here, not field 6 as in ArtikulData, so the
                 // two records do not share field numbers.
@@ -981,8 +895,7 @@ namespace engine.data
                 }
             }
             List<BonusItemData> items = instance.items;
-            bool flag3 = items != null;
-            if (flag3)
+            if (items != null)
             {
                 foreach (BonusItemData instance3 in items)
                 {
@@ -999,11 +912,9 @@ namespace engine.data
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                bool flag = fieldNumber == 1;
-                if (flag)
+                if (fieldNumber == 1)
                 {
-                    bool flag2 = instance == null;
-                    if (flag2)
+                    if (instance == null)
                     {
                         instance = new BonusData();
                         ProtoReader.NoteObject(instance, source);
@@ -1013,29 +924,24 @@ namespace engine.data
                 }
                 else
                 {
-                    bool flag3 = fieldNumber == 2;
-                    if (flag3)
+                    if (fieldNumber == 2)
                     {
-                        bool flag4 = instance == null;
-                        if (flag4)
+                        if (instance == null)
                         {
                             instance = new BonusData();
                             ProtoReader.NoteObject(instance, source);
                         }
                         string text = source.ReadString();
-                        bool flag5 = text != null;
-                        if (flag5)
+                        if (text != null)
                         {
                             instance.title = text;
                         }
                     }
                     else
                     {
-                        bool flag6 = fieldNumber == 3;
-                        if (flag6)
+                        if (fieldNumber == 3)
                         {
-                            bool flag7 = instance == null;
-                            if (flag7)
+                            if (instance == null)
                             {
                                 instance = new BonusData();
                                 ProtoReader.NoteObject(instance, source);
@@ -1045,11 +951,9 @@ namespace engine.data
                         }
                         else
                         {
-                            bool flag8 = fieldNumber == 4;
-                            if (flag8)
+                            if (fieldNumber == 4)
                             {
-                                bool flag9 = instance == null;
-                                if (flag9)
+                                if (instance == null)
                                 {
                                     instance = new BonusData();
                                     ProtoReader.NoteObject(instance, source);
@@ -1059,19 +963,16 @@ namespace engine.data
                             }
                             else
                             {
-                                bool flag10 = fieldNumber == 5;
-                                if (flag10)
+                                if (fieldNumber == 5)
                                 {
-                                    bool flag11 = instance == null;
-                                    if (flag11)
+                                    if (instance == null)
                                     {
                                         instance = new BonusData();
                                         ProtoReader.NoteObject(instance, source);
                                     }
                                     List<NeedData> needs = instance.needs;
                                     List<NeedData> list = needs;
-                                    bool flag12 = needs == null;
-                                    if (flag12)
+                                    if (needs == null)
                                     {
                                         needs = new List<NeedData>();
                                     }
@@ -1088,27 +989,23 @@ namespace engine.data
                                     // An existing needs list is appended to. Only a new list is
                                     // assigned.
                                     list = ((list == needs) ? null : needs);
-                                    bool flag13 = list != null;
-                                    if (flag13)
+                                    if (list != null)
                                     {
                                         instance.needs = list;
                                     }
                                 }
                                 else
                                 {
-                                    bool flag14 = fieldNumber == 6;
-                                    if (flag14)
+                                    if (fieldNumber == 6)
                                     {
-                                        bool flag15 = instance == null;
-                                        if (flag15)
+                                        if (instance == null)
                                         {
                                             instance = new BonusData();
                                             ProtoReader.NoteObject(instance, source);
                                         }
                                         List<BonusItemData> items = instance.items;
                                         List<BonusItemData> list3 = items;
-                                        bool flag16 = items == null;
-                                        if (flag16)
+                                        if (items == null)
                                         {
                                             items = new List<BonusItemData>();
                                         }
@@ -1126,16 +1023,14 @@ namespace engine.data
                                         // An existing items list is appended to in place. Only a
                                         // list created above is assigned to the instance.
                                         list3 = ((list3 == items) ? null : items);
-                                        bool flag17 = list3 != null;
-                                        if (flag17)
+                                        if (list3 != null)
                                         {
                                             instance.items = list3;
                                         }
                                     }
                                     else
                                     {
-                                        bool flag18 = instance == null;
-                                        if (flag18)
+                                        if (instance == null)
                                         {
                                             instance = new BonusData();
                                             ProtoReader.NoteObject(instance, source);
@@ -1150,8 +1045,7 @@ namespace engine.data
                     }
                 }
             }
-            bool flag19 = instance == null;
-            if (flag19)
+            if (instance == null)
             {
                 instance = new BonusData();
                 ProtoReader.NoteObject(instance, source);
