@@ -12,78 +12,78 @@ namespace engine.data
 		/// bonus item always costs at least nine headers. Field numbers 1 to 10 must stay in step
 		/// with Read below.
 		/// </summary>
-		private static void Write(BonusItemData a, ProtoWriter b)
+		private static void Write(BonusItemData instance, ProtoWriter dest)
 		{
-			BonusItemType bonusItemType = a.type;
+			BonusItemType bonusItemType = instance.type;
 			// Enum members map to fixed wire numbers 0 to 5, independent of their underlying
 			// values. A new member needs a case here and in Read, or writing it throws.
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (bonusItemType)
 			{
 				case BonusItemType.BIT_money:
-					ProtoWriter.WriteInt32(0, b);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case BonusItemType.BIT_skill:
-					ProtoWriter.WriteInt32(1, b);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case BonusItemType.BIT_artikul:
-					ProtoWriter.WriteInt32(2, b);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case BonusItemType.BIT_empty:
-					ProtoWriter.WriteInt32(3, b);
+					ProtoWriter.WriteInt32(3, dest);
 					break;
 				case BonusItemType.BIT_bonus:
-					ProtoWriter.WriteInt32(4, b);
+					ProtoWriter.WriteInt32(4, dest);
 					break;
 				case BonusItemType.BIT_artikulPack:
-					ProtoWriter.WriteInt32(5, b);
+					ProtoWriter.WriteInt32(5, dest);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(b, bonusItemType);
+					ProtoWriter.ThrowEnumException(dest, bonusItemType);
 					break;
 			}
-			int artikulId = a.artikulId;
+			int artikulId = instance.artikulId;
 			// A negative int32 still goes out as a varint, which takes ten bytes.
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(artikulId, b);
-			MoneyType moneyType = a.moneyType;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(artikulId, dest);
+			MoneyType moneyType = instance.moneyType;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			switch (moneyType)
 			{
 				case MoneyType.MONEY_GOLD:
-					ProtoWriter.WriteInt32(0, b);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case MoneyType.MONEY_SILVER:
-					ProtoWriter.WriteInt32(1, b);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case MoneyType.MONEY_CRYSTAL:
-					ProtoWriter.WriteInt32(2, b);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(b, moneyType);
+					ProtoWriter.ThrowEnumException(dest, moneyType);
 					break;
 			}
-			int bonusId = a.bonusId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(bonusId, b);
-			int skillId = a.skillId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(skillId, b);
-			int minAmount = a.minAmount;
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(minAmount, b);
-			int maxAmount = a.maxAmount;
-			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-			ProtoWriter.WriteInt32(maxAmount, b);
-			int weight = a.weight;
-			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-			ProtoWriter.WriteInt32(weight, b);
-			int prob = a.prob;
-			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-			ProtoWriter.WriteInt32(prob, b);
+			int bonusId = instance.bonusId;
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(bonusId, dest);
+			int skillId = instance.skillId;
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skillId, dest);
+			int minAmount = instance.minAmount;
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(minAmount, dest);
+			int maxAmount = instance.maxAmount;
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(maxAmount, dest);
+			int weight = instance.weight;
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(weight, dest);
+			int prob = instance.prob;
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(prob, dest);
 			// needs is written last and a null list returns early. Any field added after it would
 			// be skipped whenever needs is null, so new fields belong above this point.
-			List<NeedData> needs = a.needs;
+			List<NeedData> needs = instance.needs;
 			if (needs == null)
 			{
 				return;
@@ -93,37 +93,37 @@ namespace engine.data
 			{
 				// Each element gets its own header and a length-prefixed sub-message. An empty
 				// list writes nothing, so the reader cannot tell it apart from null.
-				ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(current, b);
-				ProtobufSerializer.Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				ProtobufSerializer.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 
 		/// <summary>
-		/// a may be null. The instance is only created once a field is seen, and it is registered
+		/// instance may be null. The instance is only created once a field is seen, and it is registered
 		/// with the reader before any member is set. Fields may come in any order, and a repeated
 		/// scalar field overwrites the earlier value.
 		/// </summary>
-		private static BonusItemData Read(BonusItemData a, ProtoReader b)
+		private static BonusItemData Read(BonusItemData instance, ProtoReader source)
 		{
 			BonusItemType bonusItemType = default(BonusItemType);
 			MoneyType moneyType = default(MoneyType);
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
 						// A wire number outside 0 to 5 throws instead of being stored as an
 						// undefined enum value.
-						num = b.ReadInt32();
+						num = source.ReadInt32();
 						switch (num)
 						{
 							case 0:
@@ -145,31 +145,31 @@ namespace engine.data
 								bonusItemType = BonusItemType.BIT_artikulPack;
 								break;
 							default:
-								b.ThrowEnumException(typeof(BonusItemType), num);
+								source.ThrowEnumException(typeof(BonusItemType), num);
 								break;
 						}
-						a.type = bonusItemType;
+						instance.type = bonusItemType;
 						continue;
 					case 2:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int artikulId = b.ReadInt32();
-						a.artikulId = artikulId;
+						int artikulId = source.ReadInt32();
+						instance.artikulId = artikulId;
 						continue;
 					}
 					case 3:
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						num = b.ReadInt32();
+						num = source.ReadInt32();
 						switch (num)
 						{
 							case 0:
@@ -182,94 +182,94 @@ namespace engine.data
 								moneyType = MoneyType.MONEY_CRYSTAL;
 								break;
 							default:
-								b.ThrowEnumException(typeof(MoneyType), num);
+								source.ThrowEnumException(typeof(MoneyType), num);
 								break;
 						}
-						a.moneyType = moneyType;
+						instance.moneyType = moneyType;
 						continue;
 					case 4:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int bonusId = b.ReadInt32();
-						a.bonusId = bonusId;
+						int bonusId = source.ReadInt32();
+						instance.bonusId = bonusId;
 						continue;
 					}
 					case 5:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int skillId = b.ReadInt32();
-						a.skillId = skillId;
+						int skillId = source.ReadInt32();
+						instance.skillId = skillId;
 						continue;
 					}
 					case 6:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int minAmount = b.ReadInt32();
-						a.minAmount = minAmount;
+						int minAmount = source.ReadInt32();
+						instance.minAmount = minAmount;
 						continue;
 					}
 					case 7:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int maxAmount = b.ReadInt32();
-						a.maxAmount = maxAmount;
+						int maxAmount = source.ReadInt32();
+						instance.maxAmount = maxAmount;
 						continue;
 					}
 					case 8:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int weight = b.ReadInt32();
-						a.weight = weight;
+						int weight = source.ReadInt32();
+						instance.weight = weight;
 						continue;
 					}
 					case 9:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						int prob = b.ReadInt32();
-						a.prob = prob;
+						int prob = source.ReadInt32();
+						instance.prob = prob;
 						continue;
 					}
 					case 10:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusItemData bonusItemData = new BonusItemData();
-							ProtoReader.NoteObject(bonusItemData, b);
-							a = bonusItemData;
+							ProtoReader.NoteObject(bonusItemData, source);
+							instance = bonusItemData;
 						}
-						// Items are appended to whatever a.needs already holds; it is not cleared
+						// Items are appended to whatever instance.needs already holds; it is not cleared
 						// first.
-						List<NeedData> list = a.needs;
+						List<NeedData> list = instance.needs;
 						List<NeedData> existing = list;
 						if (list == null)
 						{
@@ -278,18 +278,18 @@ namespace engine.data
 						do
 						{
 							List<NeedData> target = list;
-							SubItemToken token = ProtoReader.StartSubItem(b);
-							NeedData need = ProtobufSerializer.Read(default(NeedData), b);
-							ProtoReader.EndSubItem(token, b);
+							SubItemToken token = ProtoReader.StartSubItem(source);
+							NeedData need = ProtobufSerializer.Read(default(NeedData), source);
+							ProtoReader.EndSubItem(token, source);
 							target.Add(need);
 						}
-						while (b.TryReadFieldHeader(num));
+						while (source.TryReadFieldHeader(num));
 						// Only a newly created list is assigned back. An existing one was filled
 						// in place.
 						existing = ((existing == list) ? null : list);
 						if (existing != null)
 						{
-							a.needs = existing;
+							instance.needs = existing;
 							continue;
 						}
 						continue;
@@ -297,145 +297,145 @@ namespace engine.data
 				}
 				// Unknown field numbers are skipped, so data carrying extra fields still reads. A
 				// message made only of unknown fields still yields an instance.
-				if (a == null)
+				if (instance == null)
 				{
 					BonusItemData bonusItemData = new BonusItemData();
-					ProtoReader.NoteObject(bonusItemData, b);
-					a = bonusItemData;
+					ProtoReader.NoteObject(bonusItemData, source);
+					instance = bonusItemData;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 			// An empty message returns a fresh instance, never null.
-			if (a == null)
+			if (instance == null)
 			{
 				BonusItemData bonusItemData = new BonusItemData();
-				ProtoReader.NoteObject(bonusItemData, b);
-				a = bonusItemData;
+				ProtoReader.NoteObject(bonusItemData, source);
+				instance = bonusItemData;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// Only the exact type is accepted. An instance of a derived type throws.
 		/// </summary>
-		private static void Write(BonusOnMapData a, ProtoWriter b)
+		private static void Write(BonusOnMapData instance, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(BonusOnMapData))
+			if (instance.GetType() != typeof(BonusOnMapData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(BonusOnMapData), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(BonusOnMapData), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			// Zero and null values are omitted. On read, an absent field keeps the constructor's
 			// value, so a zero comes back as zero only if that is what the constructor sets.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.prefabName;
+			string text = instance.prefabName;
 			if (text != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(text, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(text, dest);
 			}
-			float num2 = a.lifeTime;
+			float num2 = instance.lifeTime;
 			// -0f compares equal to 0f, so it is omitted as well. Non-zero values take a fixed
 			// four bytes.
 			if (num2 != 0f)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-				ProtoWriter.WriteSingle(num2, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+				ProtoWriter.WriteSingle(num2, dest);
 			}
-			int num3 = a.artikulId;
+			int num3 = instance.artikulId;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num3, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num3, dest);
 			}
 		}
 
-		private static BonusOnMapData Read(BonusOnMapData a, ProtoReader b)
+		private static BonusOnMapData Read(BonusOnMapData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusOnMapData bonusOnMapData = new BonusOnMapData();
-							ProtoReader.NoteObject(bonusOnMapData, b);
-							a = bonusOnMapData;
+							ProtoReader.NoteObject(bonusOnMapData, source);
+							instance = bonusOnMapData;
 						}
-						int value = b.ReadInt32();
-						a.id = value;
+						int value = source.ReadInt32();
+						instance.id = value;
 						continue;
 					}
 					case 2:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusOnMapData bonusOnMapData = new BonusOnMapData();
-							ProtoReader.NoteObject(bonusOnMapData, b);
-							a = bonusOnMapData;
+							ProtoReader.NoteObject(bonusOnMapData, source);
+							instance = bonusOnMapData;
 						}
-						string text = b.ReadString();
+						string text = source.ReadString();
 						if (text != null)
 						{
-							a.prefabName = text;
+							instance.prefabName = text;
 							continue;
 						}
 						continue;
 					}
 					case 3:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusOnMapData bonusOnMapData = new BonusOnMapData();
-							ProtoReader.NoteObject(bonusOnMapData, b);
-							a = bonusOnMapData;
+							ProtoReader.NoteObject(bonusOnMapData, source);
+							instance = bonusOnMapData;
 						}
-						float lifeTime = b.ReadSingle();
-						a.lifeTime = lifeTime;
+						float lifeTime = source.ReadSingle();
+						instance.lifeTime = lifeTime;
 						continue;
 					}
 					case 4:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							BonusOnMapData bonusOnMapData = new BonusOnMapData();
-							ProtoReader.NoteObject(bonusOnMapData, b);
-							a = bonusOnMapData;
+							ProtoReader.NoteObject(bonusOnMapData, source);
+							instance = bonusOnMapData;
 						}
-						int value = b.ReadInt32();
-						a.artikulId = value;
+						int value = source.ReadInt32();
+						instance.artikulId = value;
 						continue;
 					}
 				}
-				if (a == null)
+				if (instance == null)
 				{
 					BonusOnMapData bonusOnMapData = new BonusOnMapData();
-					ProtoReader.NoteObject(bonusOnMapData, b);
-					a = bonusOnMapData;
+					ProtoReader.NoteObject(bonusOnMapData, source);
+					instance = bonusOnMapData;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BonusOnMapData bonusOnMapData = new BonusOnMapData();
-				ProtoReader.NoteObject(bonusOnMapData, b);
-				a = bonusOnMapData;
+				ProtoReader.NoteObject(bonusOnMapData, source);
+				instance = bonusOnMapData;
 			}
-			return a;
+			return instance;
 		}
 
-		private static void Write(BonusOnMapStorageData a, ProtoWriter b)
+		private static void Write(BonusOnMapStorageData instance, ProtoWriter dest)
 		{
 			// Each dictionary entry is written as a length-prefixed key/value sub-message under
 			// field 1. A null dictionary writes nothing.
-			Dictionary<int, BonusOnMapData> data = a.Data;
+			Dictionary<int, BonusOnMapData> data = instance.Data;
 			if (data == null)
 			{
 				return;
@@ -445,39 +445,39 @@ namespace engine.data
 			// produce different bytes.
 			foreach (KeyValuePair<int, BonusOnMapData> current in dictionary)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				// The pair is a struct, so null is passed as the sub-item instance.
-				SubItemToken token = ProtoWriter.StartSubItem(null, b);
-				ProtobufSerializer.Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+				ProtobufSerializer.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 
-		private static BonusOnMapStorageData Read(BonusOnMapStorageData a, ProtoReader b)
+		private static BonusOnMapStorageData Read(BonusOnMapStorageData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						BonusOnMapStorageData bonusOnMapStorageData = new BonusOnMapStorageData();
-						ProtoReader.NoteObject(bonusOnMapStorageData, b);
-						a = bonusOnMapStorageData;
+						ProtoReader.NoteObject(bonusOnMapStorageData, source);
+						instance = bonusOnMapStorageData;
 					}
-					b.SkipField();
+					source.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						BonusOnMapStorageData bonusOnMapStorageData = new BonusOnMapStorageData();
-						ProtoReader.NoteObject(bonusOnMapStorageData, b);
-						a = bonusOnMapStorageData;
+						ProtoReader.NoteObject(bonusOnMapStorageData, source);
+						instance = bonusOnMapStorageData;
 					}
 					// Entries are merged into an existing Data rather than replacing it.
-					Dictionary<int, BonusOnMapData> existing = a.Data;
+					Dictionary<int, BonusOnMapData> existing = instance.Data;
 					Dictionary<int, BonusOnMapData> dictionary = existing;
 					if (existing == null)
 					{
@@ -486,37 +486,37 @@ namespace engine.data
 					do
 					{
 						Dictionary<int, BonusOnMapData> target = dictionary;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						KeyValuePair<int, BonusOnMapData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, BonusOnMapData>), b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						KeyValuePair<int, BonusOnMapData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, BonusOnMapData>), source);
+						ProtoReader.EndSubItem(token, source);
 						// Add throws on a duplicate key, including a key that was already in Data
 						// before this read.
 						target.Add(pair.Key, pair.Value);
 					}
-					while (b.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(num));
 					dictionary = ((existing == dictionary) ? null : dictionary);
 					if (dictionary != null)
 					{
-						a.Data = dictionary;
+						instance.Data = dictionary;
 					}
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BonusOnMapStorageData bonusOnMapStorageData = new BonusOnMapStorageData();
-				ProtoReader.NoteObject(bonusOnMapStorageData, b);
-				a = bonusOnMapStorageData;
+				ProtoReader.NoteObject(bonusOnMapStorageData, source);
+				instance = bonusOnMapStorageData;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// Same layout as the map-bonus storage: field 1 repeated, one key/value sub-message per
 		/// entry.
 		/// </summary>
-		private static void Write(BonusStorageData a, ProtoWriter b)
+		private static void Write(BonusStorageData instance, ProtoWriter dest)
 		{
-			Dictionary<int, BonusData> data = a.Data;
+			Dictionary<int, BonusData> data = instance.Data;
 			if (data == null)
 			{
 				return;
@@ -524,38 +524,38 @@ namespace engine.data
 			Dictionary<int, BonusData> dictionary = data;
 			foreach (KeyValuePair<int, BonusData> current in dictionary)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(null, b);
-				ProtobufSerializer.Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+				ProtobufSerializer.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 
-		private static BonusStorageData Read(BonusStorageData a, ProtoReader b)
+		private static BonusStorageData Read(BonusStorageData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						BonusStorageData bonusStorageData = new BonusStorageData();
-						ProtoReader.NoteObject(bonusStorageData, b);
-						a = bonusStorageData;
+						ProtoReader.NoteObject(bonusStorageData, source);
+						instance = bonusStorageData;
 					}
-					b.SkipField();
+					source.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						BonusStorageData bonusStorageData = new BonusStorageData();
-						ProtoReader.NoteObject(bonusStorageData, b);
-						a = bonusStorageData;
+						ProtoReader.NoteObject(bonusStorageData, source);
+						instance = bonusStorageData;
 					}
 					// Duplicate keys throw here too, as in the map-bonus storage read.
-					Dictionary<int, BonusData> existing = a.Data;
+					Dictionary<int, BonusData> existing = instance.Data;
 					Dictionary<int, BonusData> dictionary = existing;
 					if (existing == null)
 					{
@@ -564,34 +564,34 @@ namespace engine.data
 					do
 					{
 						Dictionary<int, BonusData> target = dictionary;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						KeyValuePair<int, BonusData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, BonusData>), b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						KeyValuePair<int, BonusData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, BonusData>), source);
+						ProtoReader.EndSubItem(token, source);
 						target.Add(pair.Key, pair.Value);
 					}
-					while (b.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(num));
 					dictionary = ((existing == dictionary) ? null : dictionary);
 					if (dictionary != null)
 					{
-						a.Data = dictionary;
+						instance.Data = dictionary;
 					}
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BonusStorageData bonusStorageData = new BonusStorageData();
-				ProtoReader.NoteObject(bonusStorageData, b);
-				a = bonusStorageData;
+				ProtoReader.NoteObject(bonusStorageData, source);
+				instance = bonusStorageData;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// The values are ChestSpawnData, each written as a key/value sub-message under field 1.
 		/// </summary>
-		private static void Write(ChestBuyStorageData a, ProtoWriter b)
+		private static void Write(ChestBuyStorageData instance, ProtoWriter dest)
 		{
-			Dictionary<int, ChestSpawnData> data = a.Data;
+			Dictionary<int, ChestSpawnData> data = instance.Data;
 			if (data == null)
 			{
 				return;
@@ -599,39 +599,39 @@ namespace engine.data
 			Dictionary<int, ChestSpawnData> dictionary = data;
 			foreach (KeyValuePair<int, ChestSpawnData> current in dictionary)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(null, b);
-				ProtobufSerializer.Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+				ProtobufSerializer.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 
-		private static ChestBuyStorageData Read(ChestBuyStorageData a, ProtoReader b)
+		private static ChestBuyStorageData Read(ChestBuyStorageData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						ChestBuyStorageData chestBuyStorageData = new ChestBuyStorageData();
-						ProtoReader.NoteObject(chestBuyStorageData, b);
-						a = chestBuyStorageData;
+						ProtoReader.NoteObject(chestBuyStorageData, source);
+						instance = chestBuyStorageData;
 					}
-					b.SkipField();
+					source.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						ChestBuyStorageData chestBuyStorageData = new ChestBuyStorageData();
-						ProtoReader.NoteObject(chestBuyStorageData, b);
-						a = chestBuyStorageData;
+						ProtoReader.NoteObject(chestBuyStorageData, source);
+						instance = chestBuyStorageData;
 					}
 					// Merges into an existing Data; a key repeated in the stream or already
 					// present throws in Add.
-					Dictionary<int, ChestSpawnData> existing = a.Data;
+					Dictionary<int, ChestSpawnData> existing = instance.Data;
 					Dictionary<int, ChestSpawnData> dictionary = existing;
 					if (existing == null)
 					{
@@ -640,128 +640,128 @@ namespace engine.data
 					do
 					{
 						Dictionary<int, ChestSpawnData> target = dictionary;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						KeyValuePair<int, ChestSpawnData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, ChestSpawnData>), b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						KeyValuePair<int, ChestSpawnData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, ChestSpawnData>), source);
+						ProtoReader.EndSubItem(token, source);
 						target.Add(pair.Key, pair.Value);
 					}
-					while (b.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(num));
 					dictionary = ((existing == dictionary) ? null : dictionary);
 					if (dictionary != null)
 					{
-						a.Data = dictionary;
+						instance.Data = dictionary;
 					}
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				ChestBuyStorageData chestBuyStorageData = new ChestBuyStorageData();
-				ProtoReader.NoteObject(chestBuyStorageData, b);
-				a = chestBuyStorageData;
+				ProtoReader.NoteObject(chestBuyStorageData, source);
+				instance = chestBuyStorageData;
 			}
-			return a;
+			return instance;
 		}
 
-		private static void Write(ChestOnMapData a, ProtoWriter b)
+		private static void Write(ChestOnMapData instance, ProtoWriter dest)
 		{
 			// Only the exact type is written; a derived instance throws.
-			if (a.GetType() != typeof(ChestOnMapData))
+			if (instance.GetType() != typeof(ChestOnMapData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ChestOnMapData), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ChestOnMapData), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			// Zero ids, null names and zero bonusId are left out; reading restores the
 			// constructor's values for them.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.prefabName;
+			string text = instance.prefabName;
 			if (text != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(text, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(text, dest);
 			}
-			int num2 = a.bonusId;
+			int num2 = instance.bonusId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num2, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num2, dest);
 			}
 		}
 
-		private static ChestOnMapData Read(ChestOnMapData a, ProtoReader b)
+		private static ChestOnMapData Read(ChestOnMapData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							ChestOnMapData chestOnMapData = new ChestOnMapData();
-							ProtoReader.NoteObject(chestOnMapData, b);
-							a = chestOnMapData;
+							ProtoReader.NoteObject(chestOnMapData, source);
+							instance = chestOnMapData;
 						}
-						int value = b.ReadInt32();
-						a.id = value;
+						int value = source.ReadInt32();
+						instance.id = value;
 						continue;
 					}
 					case 2:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							ChestOnMapData chestOnMapData = new ChestOnMapData();
-							ProtoReader.NoteObject(chestOnMapData, b);
-							a = chestOnMapData;
+							ProtoReader.NoteObject(chestOnMapData, source);
+							instance = chestOnMapData;
 						}
-						string text = b.ReadString();
+						string text = source.ReadString();
 						if (text != null)
 						{
-							a.prefabName = text;
+							instance.prefabName = text;
 							continue;
 						}
 						continue;
 					}
 					case 3:
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							ChestOnMapData chestOnMapData = new ChestOnMapData();
-							ProtoReader.NoteObject(chestOnMapData, b);
-							a = chestOnMapData;
+							ProtoReader.NoteObject(chestOnMapData, source);
+							instance = chestOnMapData;
 						}
-						int value = b.ReadInt32();
-						a.bonusId = value;
+						int value = source.ReadInt32();
+						instance.bonusId = value;
 						continue;
 					}
 				}
-				if (a == null)
+				if (instance == null)
 				{
 					ChestOnMapData chestOnMapData = new ChestOnMapData();
-					ProtoReader.NoteObject(chestOnMapData, b);
-					a = chestOnMapData;
+					ProtoReader.NoteObject(chestOnMapData, source);
+					instance = chestOnMapData;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				ChestOnMapData chestOnMapData = new ChestOnMapData();
-				ProtoReader.NoteObject(chestOnMapData, b);
-				a = chestOnMapData;
+				ProtoReader.NoteObject(chestOnMapData, source);
+				instance = chestOnMapData;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// A null dictionary writes nothing. Entries follow Dictionary enumeration order.
 		/// </summary>
-		private static void Write(ChestOnMapStorageData a, ProtoWriter b)
+		private static void Write(ChestOnMapStorageData instance, ProtoWriter dest)
 		{
-			Dictionary<int, ChestOnMapData> data = a.Data;
+			Dictionary<int, ChestOnMapData> data = instance.Data;
 			if (data == null)
 			{
 				return;
@@ -769,38 +769,38 @@ namespace engine.data
 			Dictionary<int, ChestOnMapData> dictionary = data;
 			foreach (KeyValuePair<int, ChestOnMapData> current in dictionary)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(null, b);
-				ProtobufSerializer.Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+				ProtobufSerializer.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 
-		private static ChestOnMapStorageData Read(ChestOnMapStorageData a, ProtoReader b)
+		private static ChestOnMapStorageData Read(ChestOnMapStorageData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						ChestOnMapStorageData chestOnMapStorageData = new ChestOnMapStorageData();
-						ProtoReader.NoteObject(chestOnMapStorageData, b);
-						a = chestOnMapStorageData;
+						ProtoReader.NoteObject(chestOnMapStorageData, source);
+						instance = chestOnMapStorageData;
 					}
-					b.SkipField();
+					source.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						ChestOnMapStorageData chestOnMapStorageData = new ChestOnMapStorageData();
-						ProtoReader.NoteObject(chestOnMapStorageData, b);
-						a = chestOnMapStorageData;
+						ProtoReader.NoteObject(chestOnMapStorageData, source);
+						instance = chestOnMapStorageData;
 					}
 					// An existing dictionary is filled in place, and overlapping keys throw.
-					Dictionary<int, ChestOnMapData> existing = a.Data;
+					Dictionary<int, ChestOnMapData> existing = instance.Data;
 					Dictionary<int, ChestOnMapData> dictionary = existing;
 					if (existing == null)
 					{
@@ -809,55 +809,55 @@ namespace engine.data
 					do
 					{
 						Dictionary<int, ChestOnMapData> target = dictionary;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						KeyValuePair<int, ChestOnMapData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, ChestOnMapData>), b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						KeyValuePair<int, ChestOnMapData> pair = ProtobufSerializer.Read(default(KeyValuePair<int, ChestOnMapData>), source);
+						ProtoReader.EndSubItem(token, source);
 						target.Add(pair.Key, pair.Value);
 					}
-					while (b.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(num));
 					dictionary = ((existing == dictionary) ? null : dictionary);
 					if (dictionary != null)
 					{
-						a.Data = dictionary;
+						instance.Data = dictionary;
 					}
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				ChestOnMapStorageData chestOnMapStorageData = new ChestOnMapStorageData();
-				ProtoReader.NoteObject(chestOnMapStorageData, b);
-				a = chestOnMapStorageData;
+				ProtoReader.NoteObject(chestOnMapStorageData, source);
+				instance = chestOnMapStorageData;
 			}
-			return a;
+			return instance;
 		}
 
-		private static void Write(ChestSpawnData a, ProtoWriter b)
+		private static void Write(ChestSpawnData instance, ProtoWriter dest)
 		{
 			// Only the exact type is written; a derived instance throws.
-			if (a.GetType() != typeof(ChestSpawnData))
+			if (instance.GetType() != typeof(ChestSpawnData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ChestSpawnData), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ChestSpawnData), instance.GetType());
 			}
-			int num = a.chance;
+			int num = instance.chance;
 			// A zero chance or chestOnMapId is omitted, so reading restores the constructor's
 			// value for it.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num, dest);
 			}
-			int num2 = a.chestOnMapId;
+			int num2 = instance.chestOnMapId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num2, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num2, dest);
 			}
 		}
 
-		private static ChestSpawnData Read(ChestSpawnData a, ProtoReader b)
+		private static ChestSpawnData Read(ChestSpawnData instance, ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				// These nested checks work like a switch on field 1, field 2 and anything else,
 				// which is skipped.
@@ -865,80 +865,80 @@ namespace engine.data
 				{
 					if (num != 2)
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							ChestSpawnData chestSpawnData = new ChestSpawnData();
-							ProtoReader.NoteObject(chestSpawnData, b);
-							a = chestSpawnData;
+							ProtoReader.NoteObject(chestSpawnData, source);
+							instance = chestSpawnData;
 						}
-						b.SkipField();
+						source.SkipField();
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							ChestSpawnData chestSpawnData = new ChestSpawnData();
-							ProtoReader.NoteObject(chestSpawnData, b);
-							a = chestSpawnData;
+							ProtoReader.NoteObject(chestSpawnData, source);
+							instance = chestSpawnData;
 						}
-						int value = b.ReadInt32();
-						a.chestOnMapId = value;
+						int value = source.ReadInt32();
+						instance.chestOnMapId = value;
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						ChestSpawnData chestSpawnData = new ChestSpawnData();
-						ProtoReader.NoteObject(chestSpawnData, b);
-						a = chestSpawnData;
+						ProtoReader.NoteObject(chestSpawnData, source);
+						instance = chestSpawnData;
 					}
-					int value = b.ReadInt32();
-					a.chance = value;
+					int value = source.ReadInt32();
+					instance.chance = value;
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				ChestSpawnData chestSpawnData = new ChestSpawnData();
-				ProtoReader.NoteObject(chestSpawnData, b);
-				a = chestSpawnData;
+				ProtoReader.NoteObject(chestSpawnData, source);
+				instance = chestSpawnData;
 			}
-			return a;
+			return instance;
 		}
 
-		private static void Write(ChestSpawnPoint a, ProtoWriter b)
+		private static void Write(ChestSpawnPoint instance, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(ChestSpawnPoint))
+			if (instance.GetType() != typeof(ChestSpawnPoint))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ChestSpawnPoint), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ChestSpawnPoint), instance.GetType());
 			}
-			string text = a.prefab_name;
+			string text = instance.prefab_name;
 			// Only null is omitted; an empty name is still written.
 			if (text != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoWriter.WriteString(text, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(text, dest);
 			}
 
 			// The ids are not packed. Each element gets its own field-2 header, zeros included, so
 			// a reader must accept field 2 repeated. A null list writes nothing, and so does an
 			// empty one.
-			List<int> chest_spawn_ids = a.chest_spawn_ids;
+			List<int> chest_spawn_ids = instance.chest_spawn_ids;
 			if (chest_spawn_ids != null)
 			{
 				List<int> list = chest_spawn_ids;
 				foreach (int current in list)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-					ProtoWriter.WriteInt32(current, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
 			// A zero delay is omitted.
-			int num = a.delay;
+			int num = instance.delay;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num, dest);
 			}
 		}
     }
