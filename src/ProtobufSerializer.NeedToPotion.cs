@@ -13,9 +13,7 @@ namespace engine.data
 		/// </summary>
 		static NeedData Read(NeedData instance, ProtoReader reader)
 		{
-			// The local shares the enum's name, and C# resolves NeedTypes.Heart below as the enum
-			// member. It holds the decoded value only until case 1 stores it on the instance.
-			NeedTypes NeedTypes= default(NeedTypes);
+			NeedTypes needType = default(NeedTypes);
 			// ReadFieldHeader returns 0 at the end of the current message or sub-message, which
 			// ends the loop.
 			while (reader.ReadFieldHeader() > 0)
@@ -33,21 +31,21 @@ namespace engine.data
 					var __enum = reader.ReadInt32();
 					switch(__enum) {
 						case 0:
-							NeedTypes = NeedTypes.Heart; break;
+							needType = NeedTypes.Heart; break;
 						case 1:
-							NeedTypes = NeedTypes.Arrow; break;
+							needType = NeedTypes.Arrow; break;
 						case 2:
-							NeedTypes = NeedTypes.Cristal; break;
+							needType = NeedTypes.Cristal; break;
 						case 3:
-							NeedTypes = NeedTypes.Coin; break;
+							needType = NeedTypes.Coin; break;
 						case 4:
-							NeedTypes = NeedTypes.Star; break;
+							needType = NeedTypes.Star; break;
 						case 5:
-							NeedTypes = NeedTypes.RottenHeart; break;
+							needType = NeedTypes.RottenHeart; break;
 						case 6:
-							NeedTypes = NeedTypes.Huge; break;
+							needType = NeedTypes.Huge; break;
 						case 7:
-							NeedTypes = NeedTypes.RandomTest; break;
+							needType = NeedTypes.RandomTest; break;
 
 						default:
 							// Wire values outside 0 to 7 raise an error instead of being stored as
@@ -55,7 +53,7 @@ namespace engine.data
 							reader.ThrowEnumException(typeof(NeedTypes), __enum);
 							break;
 					}
-					instance.type= NeedTypes;
+					instance.type = needType;
 					break;
 				case 2:
                     if (instance == null) {
