@@ -124,7 +124,7 @@ namespace engine.data
 		{
 			// Only the exact type is accepted. A subclass would lose any fields it adds, so it
 			// throws instead.
-			if((object)(instance.GetType()) != (object)typeof(global::CritElementType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CritElementType), instance.GetType());
+			if(instance.GetType() != typeof(global::CritElementType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CritElementType), instance.GetType());
 			global::ElementType elementType = instance.critElemetType;
 			// The default enum value is omitted. This matches the reader, which leaves the field
 			// at its current value when the field is absent.
@@ -211,7 +211,7 @@ namespace engine.data
 		}
 		private static void Write(global::CubeData instance, ProtoWriter dest)
 		{
-			if((object)(instance.GetType()) != (object)typeof(global::CubeData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CubeData), instance.GetType());
+			if(instance.GetType() != typeof(global::CubeData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CubeData), instance.GetType());
 			int id = instance.id;
 			if(id != 0)
 			{
@@ -353,7 +353,7 @@ namespace engine.data
 		}
 		private static void Write(global::ElementTypeData instance, ProtoWriter dest)
 		{
-			if((object)(instance.GetType()) != (object)typeof(global::ElementTypeData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElementTypeData), instance.GetType());
+			if(instance.GetType() != typeof(global::ElementTypeData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElementTypeData), instance.GetType());
 			int id = instance.id;
 			if(id != 0)
 			{
@@ -672,7 +672,7 @@ namespace engine.data
 		}
 		private static void Write(DictionaryProtoData instance, ProtoWriter dest)
 		{
-			if((object)(instance.GetType()) != (object)typeof(DictionaryProtoData)) TypeModel.ThrowUnexpectedSubtype(typeof(DictionaryProtoData), instance.GetType());
+			if(instance.GetType() != typeof(DictionaryProtoData)) TypeModel.ThrowUnexpectedSubtype(typeof(DictionaryProtoData), instance.GetType());
 			Dictionary<string, SimpleTypeWrapObjectProtobuf> data = instance.data;
 			if(data != null)
 			{

@@ -269,7 +269,7 @@ namespace engine.data
 					} while (reader.TryReadFieldHeader(field));
 					// Only a collection created here needs assigning. When the existing one was
 					// filled in place, the reference is unchanged and the assignment is skipped.
-					var __val = (((object)__old == (object)instance.Data) ? null : __old);
+					var __val = ((__old == instance.Data) ? null : __old);
 					if (__val != null)
 						instance.Data = __val;					break;
 					default:
@@ -484,7 +484,7 @@ namespace engine.data
 						ProtoReader.EndSubItem(__token, reader);
 						__old.Add(__tmp);
 					} while (reader.TryReadFieldHeader(field));
-					var __val8 = (((object)__old == (object)instance.levels) ? null : __old);
+					var __val8 = ((__old == instance.levels) ? null : __old);
 					if (__val8 != null)
 						instance.levels = __val8;					break;
 					default:
@@ -634,7 +634,7 @@ namespace engine.data
 						ProtoReader.EndSubItem(__token, reader);
 						((ICollection<KeyValuePair<int, PixelMonData>>)__old).Add(__tmp);
 					} while (reader.TryReadFieldHeader(field));
-					var __val = (((object)__old == (object)instance.Data) ? null : __old);
+					var __val = ((__old == instance.Data) ? null : __old);
 					if (__val != null)
 						instance.Data = __val;					break;
 					default:
@@ -682,7 +682,7 @@ namespace engine.data
 						ProtoReader.EndSubItem(__token, reader);
 						((ICollection<KeyValuePair<int, SettingsData>>)__old).Add(__tmp);
 					} while (reader.TryReadFieldHeader(field));
-					var __val = (((object)__old == (object)instance.Data) ? null : __old);
+					var __val = ((__old == instance.Data) ? null : __old);
 					if (__val != null)
 						instance.Data = __val;					break;
 					default:

@@ -78,7 +78,7 @@ namespace engine.data
                         while (reader.TryReadFieldHeader(fieldNumber));
                         // Data is assigned only when a new dictionary was created here. A reused
                         // dictionary has already been filled in place and needs no assignment.
-                        if ((oldDictionary = ((object)oldDictionary == (object)dictionary ? null : dictionary)) != null)
+                        if ((oldDictionary = (oldDictionary == dictionary ? null : dictionary)) != null)
                         {
                             obj.Data = oldDictionary;
                         }
@@ -496,7 +496,7 @@ namespace engine.data
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         // The list is assigned back only when it was created in this call.
-                        if ((oldNeeds = ((object)oldNeeds == (object)needs ? null : needs)) != null)
+                        if ((oldNeeds = (oldNeeds == needs ? null : needs)) != null)
                         {
                             obj.needs = oldNeeds;
                         }
@@ -594,7 +594,7 @@ namespace engine.data
                             ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::ShopData>>)dictionary).Add(pair);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
-                        if ((oldDictionary = ((object)oldDictionary == (object)dictionary ? null : dictionary)) != null)
+                        if ((oldDictionary = (oldDictionary == dictionary ? null : dictionary)) != null)
                         {
                             obj.Data = oldDictionary;
                         }
@@ -757,7 +757,7 @@ namespace engine.data
                             needs.Add(need);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
-                        if ((oldNeeds = ((object)oldNeeds == (object)needs ? null : needs)) != null)
+                        if ((oldNeeds = (oldNeeds == needs ? null : needs)) != null)
                         {
                             obj.needs = oldNeeds;
                         }

@@ -128,7 +128,7 @@ namespace engine.data
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                         // A null object is passed, so entries take no part in reference tracking.
                         // The token lets EndSubItem write the entry's length in front of it.
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
                         Write(pair, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
@@ -298,7 +298,7 @@ namespace engine.data
                     foreach (global::System.Collections.Generic.KeyValuePair<int, global::UserPatchesData> pair in mapKeyValue)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
                         Write(pair, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
@@ -447,17 +447,17 @@ namespace engine.data
             switch (_13_fieldValue) {
                 case MoneyType.CASH:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int) (0)), dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
                 case MoneyType.GOLD:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int) (1)), dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
                 case MoneyType.SCORES:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int) (2)), dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
                 default:
@@ -668,17 +668,17 @@ namespace engine.data
                         int enumValue = source.ReadInt32();
                         switch (enumValue)
                         {
-                            case ((int) (0)):
+                            case 0:
                             {
                                 value = (global::MoneyType)(MoneyType.CASH);
                                 break;
                             }
-                            case ((int) (1)):
+                            case 1:
                             {
                                 value = (global::MoneyType)(MoneyType.GOLD);
                                 break;
                             }
-                            case ((int) (2)):
+                            case 2:
                             {
                                 value = (global::MoneyType)(MoneyType.SCORES);
                                 break;
@@ -778,7 +778,7 @@ namespace engine.data
                     foreach (global::System.Collections.Generic.KeyValuePair<int, global::UserPaymentsData> pair in mapKeyValue)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
                         Write(pair, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }

@@ -559,7 +559,7 @@ namespace engine.data
             if (value != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -783,7 +783,7 @@ namespace engine.data
             if (value != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -889,7 +889,7 @@ namespace engine.data
             if (value != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -1017,7 +1017,7 @@ namespace engine.data
             if (value != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)value, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
