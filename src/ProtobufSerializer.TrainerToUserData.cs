@@ -3,11 +3,11 @@ namespace engine.data
 	public  sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
-		/// Fields are merged into here. The instance is created when the first field arrives, or
+		/// Fields are merged into obj. The instance is created when the first field arrives, or
 		/// after the loop if the message is empty, so the result is never null. Each new instance
 		/// is passed to NoteObject before its fields are filled, so the reader can track it.
 		/// </summary>
-		private static global::TrainerData Read(global::TrainerData here, global::ProtoBuf.ProtoReader reader)
+		private static global::TrainerData Read(global::TrainerData obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
@@ -18,65 +18,65 @@ namespace engine.data
 				{
 				case 1:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::TrainerData @object = new global::TrainerData();
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					int val = reader.ReadInt32();
-					here.id = val;
+					obj.id = val;
 					break;
 				}
 				case 2:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::TrainerData object2 = new global::TrainerData();
 						global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-						here = object2;
+						obj = object2;
 					}
 					string text = reader.ReadString();
 					// A null result leaves the current prefabName in place instead of clearing it.
 					if (text != null)
 					{
-						here.prefabName = text;
+						obj.prefabName = text;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::TrainerData object3 = new global::TrainerData();
 						global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-						here = object3;
+						obj = object3;
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						here.title = text;
+						obj.title = text;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::TrainerData object4 = new global::TrainerData();
 						global::ProtoBuf.ProtoReader.NoteObject(object4, reader);
-						here = object4;
+						obj = object4;
 					}
 					float val2 = reader.ReadSingle();
-					here.lifeTimeOnMap = val2;
+					obj.lifeTimeOnMap = val2;
 					break;
 				}
 				default:
-					if (here == null)
+					if (obj == null)
 					{
 						global::TrainerData object5 = new global::TrainerData();
 						global::ProtoBuf.ProtoReader.NoteObject(object5, reader);
-						here = object5;
+						obj = object5;
 					}
 					// Unknown field numbers are skipped and not kept, so their data is lost if
 					// this object is written out again.
@@ -84,13 +84,13 @@ namespace engine.data
 					break;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::TrainerData object6 = new global::TrainerData();
 				global::ProtoBuf.ProtoReader.NoteObject(object6, reader);
-				here = object6;
+				obj = object6;
 			}
-			return here;
+			return obj;
 		}
 
 		/// <summary>
@@ -121,29 +121,29 @@ namespace engine.data
 		/// Only field 1 carries data, and each occurrence is one key/TrainerData pair. Any other
 		/// field is skipped.
 		/// </summary>
-		private static global::TraineStorageData Read(global::TraineStorageData here, global::ProtoBuf.ProtoReader reader)
+		private static global::TraineStorageData Read(global::TraineStorageData obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::TraineStorageData @object = new global::TraineStorageData();
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					reader.SkipField();
 					continue;
 				}
-				if (here == null)
+				if (obj == null)
 				{
 					global::TraineStorageData object2 = new global::TraineStorageData();
 					global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-					here = object2;
+					obj = object2;
 				}
-				System.Collections.Generic.Dictionary<int, global::TrainerData> data = here.Data;
+				System.Collections.Generic.Dictionary<int, global::TrainerData> data = obj.Data;
 				System.Collections.Generic.Dictionary<int, global::TrainerData> value = data;
 				if (data == null)
 				{
@@ -152,18 +152,18 @@ namespace engine.data
 				int fieldNumber = reader.FieldNumber;
 				// The do/while drains every consecutive field 1 entry in one pass. A later field 1
 				// that follows some other field re-enters the outer loop and finds this dictionary
-				// already on here.Data, so its entries accumulate there.
+				// already on obj.Data, so its entries accumulate there.
 				do
 				{
 					System.Collections.Generic.Dictionary<int, global::TrainerData> local = data;
 					global::System.Collections.Generic.KeyValuePair<int, global::TrainerData> item = default(global::System.Collections.Generic.KeyValuePair<int, global::TrainerData>);
-					global::System.Collections.Generic.KeyValuePair<int, global::TrainerData> here2 = item;
+					global::System.Collections.Generic.KeyValuePair<int, global::TrainerData> entry = item;
 					// Each pair goes in through ICollection<KeyValuePair>.Add, which on a
 					// Dictionary throws ArgumentException if the key is already present. That key
 					// may come from earlier in the stream or from a dictionary the object already
 					// held.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::System.Collections.Generic.KeyValuePair<int, global::TrainerData> local2 = global::engine.data.ProtobufSerializer.Read(here2, reader);
+					global::System.Collections.Generic.KeyValuePair<int, global::TrainerData> local2 = global::engine.data.ProtobufSerializer.Read(entry, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					((System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TrainerData>>)local).Add(local2);
 				}
@@ -174,16 +174,16 @@ namespace engine.data
 				value = ((value == data) ? null : data);
 				if (value != null)
 				{
-					here.Data = value;
+					obj.Data = value;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::TraineStorageData object3 = new global::TraineStorageData();
 				global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-				here = object3;
+				obj = object3;
 			}
-			return here;
+			return obj;
 		}
 
 		/// <summary>
@@ -193,39 +193,39 @@ namespace engine.data
 		/// </summary>
 		private static void Write(global::User obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			string here = obj.nick;
-			if (here != null)
+			string nick = obj.nick;
+			if (nick != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(here, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(nick, writer);
 			}
-			double here2 = obj.timeRegistered;
+			double timeRegistered = obj.timeRegistered;
 			// -0.0 compares equal to 0.0 and is omitted as well. NaN compares unequal, so it is
 			// written.
-			if (here2 != 0.0)
+			if (timeRegistered != 0.0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64, writer);
-				global::ProtoBuf.ProtoWriter.WriteDouble(here2, writer);
+				global::ProtoBuf.ProtoWriter.WriteDouble(timeRegistered, writer);
 			}
-			int here3 = obj.level;
-			if (here3 != 0)
+			int level = obj.level;
+			if (level != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				// Level 12 costs two bytes: tag byte 24 ((3 << 3) | 0) plus one varint byte. A
 				// negative value such as -1 takes ten varint bytes.
-				global::ProtoBuf.ProtoWriter.WriteInt32(here3, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 			}
-			int here4 = obj.exp;
-			if (here4 != 0)
+			int exp = obj.exp;
+			if (exp != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteInt32(here4, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
 			}
-			float here5 = obj.expPersent;
-			if (here5 != 0f)
+			float expPersent = obj.expPersent;
+			if (expPersent != 0f)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
-				global::ProtoBuf.ProtoWriter.WriteSingle(here5, writer);
+				global::ProtoBuf.ProtoWriter.WriteSingle(expPersent, writer);
 			}
 			System.Collections.Generic.Dictionary<global::MoneyType, int> money = obj.money;
 			if (money != null)
@@ -243,23 +243,23 @@ namespace engine.data
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			bool here6 = obj.isPayment;
-			if (here6)
+			bool isPayment = obj.isPayment;
+			if (isPayment)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(here6, writer);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(isPayment, writer);
 			}
-			int here7 = obj.cups;
-			if (here7 != 0)
+			int cups = obj.cups;
+			if (cups != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteInt32(here7, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(cups, writer);
 			}
-			int here8 = obj.league;
-			if (here8 != 0)
+			int league = obj.league;
+			if (league != 0)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteInt32(here8, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(league, writer);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace engine.data
 		/// This read merges like the TrainerData one: only fields present in the stream are
 		/// assigned, and an empty message still yields a new User.
 		/// </summary>
-		private static global::User Read(global::User here, global::ProtoBuf.ProtoReader reader)
+		private static global::User Read(global::User obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -276,78 +276,78 @@ namespace engine.data
 				{
 				case 1:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User @object = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						here.nick = text;
+						obj.nick = text;
 					}
 					break;
 				}
 				case 2:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object2 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-						here = object2;
+						obj = object2;
 					}
 					double val = reader.ReadDouble();
-					here.timeRegistered = val;
+					obj.timeRegistered = val;
 					break;
 				}
 				case 3:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object3 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-						here = object3;
+						obj = object3;
 					}
 					int val2 = reader.ReadInt32();
-					here.level = val2;
+					obj.level = val2;
 					break;
 				}
 				case 4:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object4 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object4, reader);
-						here = object4;
+						obj = object4;
 					}
 					int val3 = reader.ReadInt32();
-					here.exp = val3;
+					obj.exp = val3;
 					break;
 				}
 				case 5:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object5 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object5, reader);
-						here = object5;
+						obj = object5;
 					}
 					float val4 = reader.ReadSingle();
-					here.expPersent = val4;
+					obj.expPersent = val4;
 					break;
 				}
 				case 6:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object6 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object6, reader);
-						here = object6;
+						obj = object6;
 					}
 					// money follows the same reuse-or-replace rule as the storage dictionaries. A
 					// currency key repeated in the stream throws on Add.
-					System.Collections.Generic.Dictionary<global::MoneyType, int> money = here.money;
+					System.Collections.Generic.Dictionary<global::MoneyType, int> money = obj.money;
 					System.Collections.Generic.Dictionary<global::MoneyType, int> value = money;
 					if (money == null)
 					{
@@ -358,9 +358,9 @@ namespace engine.data
 					{
 						System.Collections.Generic.Dictionary<global::MoneyType, int> local = money;
 						global::System.Collections.Generic.KeyValuePair<global::MoneyType, int> item = default(global::System.Collections.Generic.KeyValuePair<global::MoneyType, int>);
-						global::System.Collections.Generic.KeyValuePair<global::MoneyType, int> here2 = item;
+						global::System.Collections.Generic.KeyValuePair<global::MoneyType, int> entry = item;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::System.Collections.Generic.KeyValuePair<global::MoneyType, int> local2 = global::engine.data.ProtobufSerializer.Read(here2, reader);
+						global::System.Collections.Generic.KeyValuePair<global::MoneyType, int> local2 = global::engine.data.ProtobufSerializer.Read(entry, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						((System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::MoneyType, int>>)local).Add(local2);
 					}
@@ -368,64 +368,64 @@ namespace engine.data
 					value = ((value == money) ? null : money);
 					if (value != null)
 					{
-						here.money = value;
+						obj.money = value;
 					}
 					break;
 				}
 				case 7:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object7 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object7, reader);
-						here = object7;
+						obj = object7;
 					}
 					bool val5 = reader.ReadBoolean();
-					here.isPayment = val5;
+					obj.isPayment = val5;
 					break;
 				}
 				case 8:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object8 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object8, reader);
-						here = object8;
+						obj = object8;
 					}
 					int val6 = reader.ReadInt32();
-					here.cups = val6;
+					obj.cups = val6;
 					break;
 				}
 				case 9:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object9 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object9, reader);
-						here = object9;
+						obj = object9;
 					}
 					int val7 = reader.ReadInt32();
-					here.league = val7;
+					obj.league = val7;
 					break;
 				}
 				default:
-					if (here == null)
+					if (obj == null)
 					{
 						global::User object10 = new global::User();
 						global::ProtoBuf.ProtoReader.NoteObject(object10, reader);
-						here = object10;
+						obj = object10;
 					}
 					reader.SkipField();
 					break;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::User object11 = new global::User();
 				global::ProtoBuf.ProtoReader.NoteObject(object11, reader);
-				here = object11;
+				obj = object11;
 			}
-			return here;
+			return obj;
 		}
 
 		/// <summary>
@@ -458,7 +458,7 @@ namespace engine.data
 			global::ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
 		}
 
-		private static global::UserArtikul Read(global::UserArtikul here, global::ProtoBuf.ProtoReader reader)
+		private static global::UserArtikul Read(global::UserArtikul obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -467,109 +467,109 @@ namespace engine.data
 				{
 				case 1:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						// The instance is created without running any constructor. A member absent
 						// from the stream keeps its zero or null default, not a value a
 						// constructor would set.
 						global::UserArtikul @object = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					int val = reader.ReadInt32();
-					here.Id = val;
+					obj.Id = val;
 					break;
 				}
 				case 2:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object2 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-						here = object2;
+						obj = object2;
 					}
 					int val2 = reader.ReadInt32();
-					here.artikulId = val2;
+					obj.artikulId = val2;
 					break;
 				}
 				case 3:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object3 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-						here = object3;
+						obj = object3;
 					}
 					int val3 = reader.ReadInt32();
-					here.amount = val3;
+					obj.amount = val3;
 					break;
 				}
 				case 4:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object4 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object4, reader);
-						here = object4;
+						obj = object4;
 					}
 					double val4 = reader.ReadDouble();
-					here.cTime = val4;
+					obj.cTime = val4;
 					break;
 				}
 				case 5:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object5 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object5, reader);
-						here = object5;
+						obj = object5;
 					}
 					bool val5 = reader.ReadBoolean();
-					here.used = val5;
+					obj.used = val5;
 					break;
 				}
 				case 6:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object6 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object6, reader);
-						here = object6;
+						obj = object6;
 					}
 					int val6 = reader.ReadInt32();
-					here.level = val6;
+					obj.level = val6;
 					break;
 				}
 				case 7:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object7 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object7, reader);
-						here = object7;
+						obj = object7;
 					}
 					int val7 = reader.ReadInt32();
-					here.hp = val7;
+					obj.hp = val7;
 					break;
 				}
 				default:
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikul object8 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 						global::ProtoBuf.ProtoReader.NoteObject(object8, reader);
-						here = object8;
+						obj = object8;
 					}
 					reader.SkipField();
 					break;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::UserArtikul object9 = (global::UserArtikul)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserArtikul));
 				global::ProtoBuf.ProtoReader.NoteObject(object9, reader);
-				here = object9;
+				obj = object9;
 			}
-			return here;
+			return obj;
 		}
 
 		private static void Write(global::UserArtikulStorageData obj, global::ProtoBuf.ProtoWriter writer)
@@ -593,29 +593,29 @@ namespace engine.data
 		/// This read follows the same pattern as TraineStorageData, but with UserArtikul values
 		/// keyed by int.
 		/// </summary>
-		private static global::UserArtikulStorageData Read(global::UserArtikulStorageData here, global::ProtoBuf.ProtoReader reader)
+		private static global::UserArtikulStorageData Read(global::UserArtikulStorageData obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserArtikulStorageData @object = new global::UserArtikulStorageData();
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					reader.SkipField();
 					continue;
 				}
-				if (here == null)
+				if (obj == null)
 				{
 					global::UserArtikulStorageData object2 = new global::UserArtikulStorageData();
 					global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-					here = object2;
+					obj = object2;
 				}
-				System.Collections.Generic.Dictionary<int, global::UserArtikul> data = here.Data;
+				System.Collections.Generic.Dictionary<int, global::UserArtikul> data = obj.Data;
 				System.Collections.Generic.Dictionary<int, global::UserArtikul> value = data;
 				if (data == null)
 				{
@@ -626,9 +626,9 @@ namespace engine.data
 				{
 					System.Collections.Generic.Dictionary<int, global::UserArtikul> local = data;
 					global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul> item = default(global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul>);
-					global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul> here2 = item;
+					global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul> entry = item;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul> local2 = global::engine.data.ProtobufSerializer.Read(here2, reader);
+					global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul> local2 = global::engine.data.ProtobufSerializer.Read(entry, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					((System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::UserArtikul>>)local).Add(local2);
 				}
@@ -636,16 +636,16 @@ namespace engine.data
 				value = ((value == data) ? null : data);
 				if (value != null)
 				{
-					here.Data = value;
+					obj.Data = value;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::UserArtikulStorageData object3 = new global::UserArtikulStorageData();
 				global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-				here = object3;
+				obj = object3;
 			}
-			return here;
+			return obj;
 		}
 
 		/// <summary>
@@ -727,7 +727,7 @@ namespace engine.data
 		/// Every member found in the stream either overwrites a scalar, merges into a nested
 		/// object, or adds to a collection. Nothing already in a collection is removed.
 		/// </summary>
-		private static global::UserData Read(global::UserData here, global::ProtoBuf.ProtoReader reader)
+		private static global::UserData Read(global::UserData obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -736,27 +736,27 @@ namespace engine.data
 				{
 				case 1:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						// UserData is also created without a constructor. A collection the stream
 						// never mentions stays null, not empty.
 						global::UserData @object = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(@object, reader);
-						here = @object;
+						obj = @object;
 					}
 					int val = reader.ReadInt32();
-					here.Id = val;
+					obj.Id = val;
 					break;
 				}
 				case 2:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object2 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object2, reader);
-						here = object2;
+						obj = object2;
 					}
-					global::User user = here.user;
+					global::User user = obj.user;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// The current user is passed in so the nested read merges into it. Fields
 					// missing from the stream keep their in-memory values instead of being reset.
@@ -765,19 +765,19 @@ namespace engine.data
 					global::User value = user2;
 					if (value != null)
 					{
-						here.user = value;
+						obj.user = value;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object3 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object3, reader);
-						here = object3;
+						obj = object3;
 					}
-					System.Collections.Generic.Dictionary<global::SkillId, global::SkillData> skillStorage = here.skillStorage;
+					System.Collections.Generic.Dictionary<global::SkillId, global::SkillData> skillStorage = obj.skillStorage;
 					System.Collections.Generic.Dictionary<global::SkillId, global::SkillData> value2 = skillStorage;
 					if (skillStorage == null)
 					{
@@ -790,9 +790,9 @@ namespace engine.data
 					{
 						System.Collections.Generic.Dictionary<global::SkillId, global::SkillData> local = skillStorage;
 						global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData> item = default(global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData>);
-						global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData> here2 = item;
+						global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData> entry = item;
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData> local2 = global::engine.data.ProtobufSerializer.Read(here2, reader);
+						global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData> local2 = global::engine.data.ProtobufSerializer.Read(entry, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 						((System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::SkillId, global::SkillData>>)local).Add(local2);
 					}
@@ -800,19 +800,19 @@ namespace engine.data
 					value2 = ((value2 == skillStorage) ? null : skillStorage);
 					if (value2 != null)
 					{
-						here.skillStorage = value2;
+						obj.skillStorage = value2;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object4 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object4, reader);
-						here = object4;
+						obj = object4;
 					}
-					System.Collections.Generic.List<global::UserSlotData> slotStorage = here.slotStorage;
+					System.Collections.Generic.List<global::UserSlotData> slotStorage = obj.slotStorage;
 					System.Collections.Generic.List<global::UserSlotData> value3 = slotStorage;
 					if (slotStorage == null)
 					{
@@ -835,19 +835,19 @@ namespace engine.data
 					value3 = ((value3 == slotStorage) ? null : slotStorage);
 					if (value3 != null)
 					{
-						here.slotStorage = value3;
+						obj.slotStorage = value3;
 					}
 					break;
 				}
 				case 5:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object5 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object5, reader);
-						here = object5;
+						obj = object5;
 					}
-					global::UserSettingsData settings = here.settings;
+					global::UserSettingsData settings = obj.settings;
 					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Settings merge into the existing instance the same way user does.
 					global::UserSettingsData settings2 = global::engine.data.ProtobufSerializer.Read(settings, reader);
@@ -855,19 +855,19 @@ namespace engine.data
 					global::UserSettingsData value4 = settings2;
 					if (value4 != null)
 					{
-						here.settings = value4;
+						obj.settings = value4;
 					}
 					break;
 				}
 				case 6:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object6 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object6, reader);
-						here = object6;
+						obj = object6;
 					}
-					global::UserStatsData stats = here.stats;
+					global::UserStatsData stats = obj.stats;
 					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Stats merge into the existing instance the same way user does.
 					global::UserStatsData stats2 = global::engine.data.ProtobufSerializer.Read(stats, reader);
@@ -875,19 +875,19 @@ namespace engine.data
 					global::UserStatsData value5 = stats2;
 					if (value5 != null)
 					{
-						here.stats = value5;
+						obj.stats = value5;
 					}
 					break;
 				}
 				case 7:
 				{
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object7 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object7, reader);
-						here = object7;
+						obj = object7;
 					}
-					System.Collections.Generic.List<global::UserLureData> activeLureStorage = here.activeLureStorage;
+					System.Collections.Generic.List<global::UserLureData> activeLureStorage = obj.activeLureStorage;
 					System.Collections.Generic.List<global::UserLureData> value6 = activeLureStorage;
 					if (activeLureStorage == null)
 					{
@@ -907,28 +907,28 @@ namespace engine.data
 					value6 = ((value6 == activeLureStorage) ? null : activeLureStorage);
 					if (value6 != null)
 					{
-						here.activeLureStorage = value6;
+						obj.activeLureStorage = value6;
 					}
 					break;
 				}
 				default:
-					if (here == null)
+					if (obj == null)
 					{
 						global::UserData object8 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 						global::ProtoBuf.ProtoReader.NoteObject(object8, reader);
-						here = object8;
+						obj = object8;
 					}
 					reader.SkipField();
 					break;
 				}
 			}
-			if (here == null)
+			if (obj == null)
 			{
 				global::UserData object9 = (global::UserData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::UserData));
 				global::ProtoBuf.ProtoReader.NoteObject(object9, reader);
-				here = object9;
+				obj = object9;
 			}
-			return here;
+			return obj;
 		}
 
 		/// <summary>
