@@ -27,9 +27,9 @@ namespace engine.data
                 // StartSubItem and EndSubItem must bracket the nested Write exactly once each. The
                 // token ties the length prefix to the bytes written between them, and skipping
                 // EndSubItem leaves the writer with an unclosed length-delimited field.
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -84,9 +84,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -124,9 +124,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -208,9 +208,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -248,9 +248,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -295,9 +295,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -365,9 +365,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -405,9 +405,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -445,9 +445,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -485,9 +485,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -569,9 +569,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -609,9 +609,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -679,9 +679,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -719,9 +719,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 
@@ -759,9 +759,9 @@ namespace engine.data
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, writer);
                 Write(value, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 

@@ -219,12 +219,12 @@ namespace engine.data
         /// </summary>
         private static void Write(global::UserPatchesData instance, global::ProtoBuf.ProtoWriter dest)
         {
-            int _1_fieldValue = instance.Id;
+            int id = instance.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_1_fieldValue, dest);
-            int _2_fieldValue = instance.patchId;
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            int patchId = instance.patchId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_2_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(patchId, dest);
         }
 
 
@@ -372,79 +372,79 @@ namespace engine.data
         /// </summary>
         private static void Write(global::UserPaymentsData instance, global::ProtoBuf.ProtoWriter dest)
         {
-            int _1_fieldValue = instance.Id;
+            int id = instance.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_1_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             // A null string is left out entirely. Because the reader builds the object without a
             // constructor, it comes back as null. An empty string is written and comes back as
             // empty.
             if (instance.transactionId != null)
             {
-                string _2_fieldValue = instance.transactionId;
+                string transactionId = instance.transactionId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_2_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(transactionId, dest);
             }
             // Int32 values are always written, so zero still costs a header and one byte.
-            int _3_fieldValue = instance.responceCode;
+            int responceCode = instance.responceCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_3_fieldValue, dest);
-            bool _4_fieldValue = instance.isSuccess;
+            global::ProtoBuf.ProtoWriter.WriteInt32(responceCode, dest);
+            bool isSuccess = instance.isSuccess;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(_4_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
             if (instance.productId != null)
             {
-                string _5_fieldValue = instance.productId;
+                string productId = instance.productId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_5_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(productId, dest);
             }
             if (instance.displayName != null)
             {
-                string _6_fieldValue = instance.displayName;
+                string displayName = instance.displayName;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_6_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(displayName, dest);
             }
             if (instance.localizedPrice != null)
             {
-                string _7_fieldValue = instance.localizedPrice;
+                string localizedPrice = instance.localizedPrice;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_7_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(localizedPrice, dest);
             }
             if (instance.currencyCode != null)
             {
-                string _8_fieldValue = instance.currencyCode;
+                string currencyCode = instance.currencyCode;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_8_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(currencyCode, dest);
             }
             if (instance.actualPrice != null)
             {
-                string _9_fieldValue = instance.actualPrice;
+                string actualPrice = instance.actualPrice;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_9_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(actualPrice, dest);
             }
             // time is always written as 8 fixed bytes after header byte 0x51, which is (10 << 3) |
             // 1. That is 9 bytes regardless of the value.
-            global::System.Double _10_fieldValue = instance.time;
+            double time = instance.time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed64, dest);
-            global::ProtoBuf.ProtoWriter.WriteDouble(_10_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteDouble(time, dest);
             if (instance.clientVersion != null)
             {
-                string _11_fieldValue = instance.clientVersion;
+                string clientVersion = instance.clientVersion;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_11_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(clientVersion, dest);
             }
             if (instance.deployVersion != null)
             {
-                string _12_fieldValue = instance.deployVersion;
+                string deployVersion = instance.deployVersion;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_12_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(deployVersion, dest);
             }
             // The header is written before the value is checked, so an unmapped value throws with
             // the header already in the output.
-            global::MoneyType _13_fieldValue = instance.moneyType;
+            global::MoneyType moneyType = instance.moneyType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             // Wire numbers are fixed here as CASH = 0, GOLD = 1, SCORES = 2, whatever numbers the
             // enum itself declares. Adding a member needs a case both here and in the reader.
-            switch (_13_fieldValue) {
+            switch (moneyType) {
                 case MoneyType.CASH:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -464,26 +464,26 @@ namespace engine.data
                 {
                     // Any MoneyType value outside the three mapped names throws instead of being
                     // stored as a raw number.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _13_fieldValue);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, moneyType);
                     break;
                 }
             }
             // A negative Int32 as a varint takes 10 bytes. For example, -1 becomes FF FF FF FF FF
             // FF FF FF FF 01.
-            int _14_fieldValue = instance.moneyAmount;
+            int moneyAmount = instance.moneyAmount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_14_fieldValue, dest);
-            bool _15_fieldValue = instance.isSentToServer;
+            global::ProtoBuf.ProtoWriter.WriteInt32(moneyAmount, dest);
+            bool isSentToServer = instance.isSentToServer;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(_15_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSentToServer, dest);
             // Field numbers above 15 need a two-byte header. Field 16 Variant is 80 01 and field
             // 17 is 88 01.
-            bool _16_fieldValue = instance.isSentToFlurry;
+            bool isSentToFlurry = instance.isSentToFlurry;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(_16_fieldValue, dest);
-            bool _17_fieldValue = instance.isCheatDetected;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSentToFlurry, dest);
+            bool isCheatDetected = instance.isCheatDetected;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(_17_fieldValue, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isCheatDetected, dest);
         }
 
 
@@ -859,21 +859,21 @@ namespace engine.data
             // 08 01.
             if (instance.activeAR != false)
             {
-                bool _1_fieldValue = instance.activeAR;
+                bool activeAR = instance.activeAR;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(_1_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(activeAR, dest);
             }
             if (instance.firstInitSpawn != false)
             {
-                bool _2_fieldValue = instance.firstInitSpawn;
+                bool firstInitSpawn = instance.firstInitSpawn;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(_2_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(firstInitSpawn, dest);
             }
             if (instance.notifInitSpawn != false)
             {
-                bool _3_fieldValue = instance.notifInitSpawn;
+                bool notifInitSpawn = instance.notifInitSpawn;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(_3_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(notifInitSpawn, dest);
             }
             // A null deck and an empty deck both write nothing, so the reader cannot distinguish
             // them.
@@ -894,23 +894,23 @@ namespace engine.data
             }
             if (instance.musicOn != false)
             {
-                bool _5_fieldValue = instance.musicOn;
+                bool musicOn = instance.musicOn;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(_5_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(musicOn, dest);
             }
             if (instance.soundOn != false)
             {
-                bool _6_fieldValue = instance.soundOn;
+                bool soundOn = instance.soundOn;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(_6_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(soundOn, dest);
             }
             // A zero counter is left out, and a negative counter is written in the 10-byte varint
             // form.
             if (instance.screenshotCounter != default(int))
             {
-                int _7_fieldValue = instance.screenshotCounter;
+                int screenshotCounter = instance.screenshotCounter;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(_7_fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(screenshotCounter, dest);
             }
         }
     }
