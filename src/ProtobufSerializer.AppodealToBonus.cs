@@ -171,18 +171,16 @@ namespace engine.data
                     // branch and appends to the dictionary now held by the instance.
                     do
                     {
-                        Dictionary<int, AppodealNetworkData> dictionary2 = data;
                         // Each entry starts from a default pair. Its key and value stay default
                         // for any part the entry record omits.
                         KeyValuePair<int, AppodealNetworkData> keyValuePair = default(KeyValuePair<int, AppodealNetworkData>);
-                        KeyValuePair<int, AppodealNetworkData> keyValuePair2 = keyValuePair;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        KeyValuePair<int, AppodealNetworkData> keyValuePair3 = Read(keyValuePair2, source);
+                        KeyValuePair<int, AppodealNetworkData> keyValuePair3 = Read(keyValuePair, source);
                         ProtoReader.EndSubItem(token, source);
                         // Dictionary.Add throws on a key that is already present. Input that
                         // repeats a map key fails. So does reading into an instance whose Data
                         // already holds one of the incoming keys.
-                        dictionary2.Add(keyValuePair3.Key, keyValuePair3.Value);
+                        data.Add(keyValuePair3.Key, keyValuePair3.Value);
                     }
                     while (source.TryReadFieldHeader(num));
                     // Only a collection created above is assigned back. If the instance already
@@ -378,8 +376,7 @@ namespace engine.data
                                 artikulType = ArtikulType.None;
                                 break;
                         }
-                        ArtikulType artikulType2 = artikulType;
-                        instance.artikulType = artikulType2;
+                        instance.artikulType = artikulType;
                     }
                     else
                     {
@@ -447,14 +444,13 @@ namespace engine.data
                                         // instance.
                                         do
                                         {
-                                            List<NeedData> list2 = needs;
                                             SubItemToken token = ProtoReader.StartSubItem(source);
                                             // The cast selects the NeedData overload. Passing null
                                             // makes every element a new object rather than reusing
                                             // one.
                                             NeedData item = Read((NeedData)null, source);
                                             ProtoReader.EndSubItem(token, source);
-                                            list2.Add(item);
+                                            needs.Add(item);
                                         }
                                         while (source.TryReadFieldHeader(num2));
                                         // As with the storage maps, an existing needs list is
@@ -485,13 +481,11 @@ namespace engine.data
                                             int num3 = source.FieldNumber;
                                             do
                                             {
-                                                Dictionary<SkillId, SkillData> dictionary2 = skills;
                                                 KeyValuePair<SkillId, SkillData> keyValuePair = default(KeyValuePair<SkillId, SkillData>);
-                                                KeyValuePair<SkillId, SkillData> keyValuePair2 = keyValuePair;
                                                 SubItemToken token2 = ProtoReader.StartSubItem(source);
-                                                KeyValuePair<SkillId, SkillData> keyValuePair3 = Read(keyValuePair2, source);
+                                                KeyValuePair<SkillId, SkillData> keyValuePair3 = Read(keyValuePair, source);
                                                 ProtoReader.EndSubItem(token2, source);
-                                                dictionary2.Add(keyValuePair3.Key, keyValuePair3.Value);
+                                                skills.Add(keyValuePair3.Key, keyValuePair3.Value);
                                             }
                                             while (source.TryReadFieldHeader(num3));
                                             // An existing skills dictionary is merged into and not
@@ -583,15 +577,13 @@ namespace engine.data
                     int num = source.FieldNumber;
                     do
                     {
-                        Dictionary<int, ArtikulData> dictionary2 = data;
                         KeyValuePair<int, ArtikulData> keyValuePair = default(KeyValuePair<int, ArtikulData>);
-                        KeyValuePair<int, ArtikulData> keyValuePair2 = keyValuePair;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        KeyValuePair<int, ArtikulData> keyValuePair3 = Read(keyValuePair2, source);
+                        KeyValuePair<int, ArtikulData> keyValuePair3 = Read(keyValuePair, source);
                         ProtoReader.EndSubItem(token, source);
                         // A repeated item key in the input, or one already present in an
                         // instance's Data, makes Add throw.
-                        dictionary2.Add(keyValuePair3.Key, keyValuePair3.Value);
+                        data.Add(keyValuePair3.Key, keyValuePair3.Value);
                     }
                     while (source.TryReadFieldHeader(num));
                     // Only a newly created dictionary is stored. An existing one was filled in
@@ -749,8 +741,7 @@ namespace engine.data
                                         moneyType = MoneyType.Rub;
                                         break;
                                 }
-                                MoneyType moneyType2 = moneyType;
-                                instance.moneyType = moneyType2;
+                                instance.moneyType = moneyType;
                             }
                             else
                             {
@@ -823,15 +814,13 @@ namespace engine.data
                     int num = source.FieldNumber;
                     do
                     {
-                        Dictionary<string, BankData> dictionary2 = data;
                         KeyValuePair<string, BankData> keyValuePair = default(KeyValuePair<string, BankData>);
-                        KeyValuePair<string, BankData> keyValuePair2 = keyValuePair;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        KeyValuePair<string, BankData> keyValuePair3 = Read(keyValuePair2, source);
+                        KeyValuePair<string, BankData> keyValuePair3 = Read(keyValuePair, source);
                         ProtoReader.EndSubItem(token, source);
                         // A repeated string key in the input, or one already held by Data, makes
                         // Add throw.
-                        dictionary2.Add(keyValuePair3.Key, keyValuePair3.Value);
+                        data.Add(keyValuePair3.Key, keyValuePair3.Value);
                     }
                     while (source.TryReadFieldHeader(num));
                     // Only a dictionary created above is assigned. A reused one was already
@@ -979,11 +968,10 @@ namespace engine.data
                                     int num = source.FieldNumber;
                                     do
                                     {
-                                        List<NeedData> list2 = needs;
                                         SubItemToken token = ProtoReader.StartSubItem(source);
                                         NeedData item = Read((NeedData)null, source);
                                         ProtoReader.EndSubItem(token, source);
-                                        list2.Add(item);
+                                        needs.Add(item);
                                     }
                                     while (source.TryReadFieldHeader(num));
                                     // An existing needs list is appended to. Only a new list is
@@ -1012,12 +1000,11 @@ namespace engine.data
                                         int num2 = source.FieldNumber;
                                         do
                                         {
-                                            List<BonusItemData> list4 = items;
                                             SubItemToken token2 = ProtoReader.StartSubItem(source);
                                             // null makes every element a new BonusItemData.
                                             BonusItemData item2 = Read((BonusItemData)null, source);
                                             ProtoReader.EndSubItem(token2, source);
-                                            list4.Add(item2);
+                                            items.Add(item2);
                                         }
                                         while (source.TryReadFieldHeader(num2));
                                         // An existing items list is appended to in place. Only a
