@@ -76,36 +76,36 @@ namespace engine.data
             // Only the exact type is written, and a derived instance throws, because this writer
             // knows only LevelData's own four fields.
             if (value.GetType() != typeof(LevelData)) ThrowUnexpectedSubtype(typeof(LevelData), value.GetType());
-            int writeValue = value.level;
+            int level = value.level;
             // Zero values are not written. On reading, an absent field keeps whatever LevelData's
             // constructor set, so a zero round-trips as zero only if that is also the constructed
             // value. Example: level 5 is written as two bytes, the header 0x08 (field 1 << 3,
             // varint type 0) and then 0x05.
-            if (writeValue != default(int))
+            if (level != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Int32 goes out as a plain varint, so a negative value takes ten bytes.
-                ProtoWriter.WriteInt32(writeValue, dest);
+                ProtoWriter.WriteInt32(level, dest);
             }
-            int writeValue0 = value.expToNextLevel;
-            if (writeValue0 != default(int))
+            int expToNextLevel = value.expToNextLevel;
+            if (expToNextLevel != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue0, dest);
+                ProtoWriter.WriteInt32(expToNextLevel, dest);
             }
-            float writeValue1 = value.HPonLevel;
-            if (writeValue1 != default(float))
+            float hPonLevel = value.HPonLevel;
+            if (hPonLevel != default(float))
             {
                 // A float always takes four bytes after its header; 0.0 and -0.0 both compare
                 // equal to the default and are skipped.
                 ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(writeValue1, dest);
+                ProtoWriter.WriteSingle(hPonLevel, dest);
             }
-            bool writeValue2 = value.isCapLevel;
-            if (writeValue2 != default(bool))
+            bool isCapLevel = value.isCapLevel;
+            if (isCapLevel != default(bool))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(writeValue2, dest);
+                ProtoWriter.WriteBoolean(isCapLevel, dest);
             }
         }
         /// <summary>
@@ -151,10 +151,10 @@ namespace engine.data
             // Each entry is written as a separate field-1 length-delimited record, in the
             // dictionary's enumeration order. A null or empty dictionary writes nothing, so the
             // two cannot be told apart when read back.
-            Dictionary<int, LevelData> writeValue = value.Data;
-            if (writeValue != null)
+            Dictionary<int, LevelData> data = value.Data;
+            if (data != null)
             {
-                foreach (KeyValuePair<int, LevelData> writeItem in writeValue)
+                foreach (KeyValuePair<int, LevelData> writeItem in data)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken eventToken = ProtoWriter.StartSubItem(null, dest);
@@ -200,10 +200,10 @@ namespace engine.data
         static void Write(LocalizationData value, ProtoWriter dest)
         {
             if (value.GetType() != typeof(LocalizationData)) ThrowUnexpectedSubtype(typeof(LocalizationData), value.GetType());
-            Dictionary<string, string> writeValue = value.termData;
-            if (writeValue != null)
+            Dictionary<string, string> termData = value.termData;
+            if (termData != null)
             {
-                foreach (KeyValuePair<string, string> writeItem in writeValue)
+                foreach (KeyValuePair<string, string> writeItem in termData)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken eventToken = ProtoWriter.StartSubItem(null, dest);
@@ -252,10 +252,10 @@ namespace engine.data
         /// </summary>
         static void Write(LocalizationStorageData value, ProtoWriter dest)
         {
-            Dictionary<string, LocalizationData> writeValue = value.Data;
-            if (writeValue != null)
+            Dictionary<string, LocalizationData> data = value.Data;
+            if (data != null)
             {
-                foreach (KeyValuePair<string, LocalizationData> writeItem in writeValue)
+                foreach (KeyValuePair<string, LocalizationData> writeItem in data)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken eventToken = ProtoWriter.StartSubItem(null, dest);
@@ -300,61 +300,61 @@ namespace engine.data
         static void Write(LureData value, ProtoWriter dest)
         {
             if (value.GetType() != typeof(LureData)) ThrowUnexpectedSubtype(typeof(LureData), value.GetType());
-            int writeValue = value.id;
-            if (writeValue != default(int))
+            int id = value.id;
+            if (id != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue, dest);
+                ProtoWriter.WriteInt32(id, dest);
             }
-            string writeValue0 = value.title;
+            string title = value.title;
             // A null title is skipped, but any non-null string is written, even one of zero
             // length.
-            if (writeValue0 != null)
+            if (title != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(writeValue0, dest);
+                ProtoWriter.WriteString(title, dest);
             }
-            int writeValue1 = value.lureBonusId;
-            if (writeValue1 != default(int))
+            int lureBonusId = value.lureBonusId;
+            if (lureBonusId != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue1, dest);
+                ProtoWriter.WriteInt32(lureBonusId, dest);
             }
-            int writeValue2 = value.lifeTime;
-            if (writeValue2 != default(int))
+            int lifeTime = value.lifeTime;
+            if (lifeTime != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue2, dest);
+                ProtoWriter.WriteInt32(lifeTime, dest);
             }
-            int writeValue3 = value.lureRemoveDistance;
-            if (writeValue3 != default(int))
+            int lureRemoveDistance = value.lureRemoveDistance;
+            if (lureRemoveDistance != default(int))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue3, dest);
+                ProtoWriter.WriteInt32(lureRemoveDistance, dest);
             }
-            string writeValue4 = value.prefabName;
-            if (writeValue4 != null)
+            string prefabName = value.prefabName;
+            if (prefabName != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                ProtoWriter.WriteString(writeValue4, dest);
+                ProtoWriter.WriteString(prefabName, dest);
             }
-            int writeValue5 = value.minCoolDown;
-            if (writeValue5 != default(int))
+            int minCoolDown = value.minCoolDown;
+            if (minCoolDown != default(int))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue5, dest);
+                ProtoWriter.WriteInt32(minCoolDown, dest);
             }
-            int writeValue6 = value.maxCoolDown;
-            if (writeValue6 != default(int))
+            int maxCoolDown = value.maxCoolDown;
+            if (maxCoolDown != default(int))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue6, dest);
+                ProtoWriter.WriteInt32(maxCoolDown, dest);
             }
-            int writeValue7 = value.maxMonAtLure;
-            if (writeValue7 != default(int))
+            int maxMonAtLure = value.maxMonAtLure;
+            if (maxMonAtLure != default(int))
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue7, dest);
+                ProtoWriter.WriteInt32(maxMonAtLure, dest);
             }
         }
         /// <summary>
@@ -424,10 +424,10 @@ namespace engine.data
         }
         static void Write(LureStorageData value, ProtoWriter dest)
         {
-            Dictionary<int, LureData> writeValue = value.Data;
-            if (writeValue != null)
+            Dictionary<int, LureData> data = value.Data;
+            if (data != null)
             {
-                foreach (KeyValuePair<int, LureData> writeItem in writeValue)
+                foreach (KeyValuePair<int, LureData> writeItem in data)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken eventToken = ProtoWriter.StartSubItem(null, dest);
@@ -473,68 +473,68 @@ namespace engine.data
         static void Write(MapData value, ProtoWriter dest)
         {
             if (value.GetType() != typeof(MapData)) ThrowUnexpectedSubtype(typeof(MapData), value.GetType());
-            int writeValue = value.id;
-            if (writeValue != default(int))
+            int id = value.id;
+            if (id != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue, dest);
+                ProtoWriter.WriteInt32(id, dest);
             }
-            int writeValue0 = value.mapDataSettingID;
-            if (writeValue0 != default(int))
+            int mapDataSettingID = value.mapDataSettingID;
+            if (mapDataSettingID != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue0, dest);
+                ProtoWriter.WriteInt32(mapDataSettingID, dest);
             }
-            int writeValue1 = value.modeDataSettingID;
-            if (writeValue1 != default(int))
+            int modeDataSettingID = value.modeDataSettingID;
+            if (modeDataSettingID != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue1, dest);
+                ProtoWriter.WriteInt32(modeDataSettingID, dest);
             }
-            MapData.ModeType writeValue2 = value.modeType;
+            MapData.ModeType modeType = value.modeType;
             // The switch is reached only for a non-default mode. Only DeathMatch has a wire value,
             // 0, and any other member throws. A new ModeType member therefore needs a case here
             // and in the matching switch in Read.
-            if (writeValue2 != default(MapData.ModeType))
+            if (modeType != default(MapData.ModeType))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                switch (writeValue2)
+                switch (modeType)
                 {
                     case MapData.ModeType.DeathMatch:
                         ProtoWriter.WriteInt32(0, dest);;
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(dest, writeValue2);
+                        ProtoWriter.ThrowEnumException(dest, modeType);
                         break;
                 }
             }
             // Lists are written unpacked, with one header per element. Example: rewardIDs {3, 7}
             // becomes 0x28 0x03 0x28 0x07, where 0x28 is field 5 << 3 with the varint wire type.
             // Null and empty lists both write nothing.
-            List<int> writeValue3 = value.rewardIDs;
-            if (writeValue3 != null)
+            List<int> rewardIDs = value.rewardIDs;
+            if (rewardIDs != null)
             {
-                List<int> writeItemList = writeValue3;
+                List<int> writeItemList = rewardIDs;
                 foreach (int writeItem in writeItemList)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(writeItem, dest);
                 }
             }
-            List<int> writeValue4 = value.botIDs;
-            if (writeValue4 != null)
+            List<int> botIDs = value.botIDs;
+            if (botIDs != null)
             {
-                List<int> writeItemList = writeValue4;
+                List<int> writeItemList = botIDs;
                 foreach (int writeItem in writeItemList)
                 {
                     ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(writeItem, dest);
                 }
             }
-            List<GroupChestSpawnPoint> writeValue5 = value.groupsChestSpawnPoint;
-            if (writeValue5 != null)
+            List<GroupChestSpawnPoint> groupsChestSpawnPoint = value.groupsChestSpawnPoint;
+            if (groupsChestSpawnPoint != null)
             {
-                List<GroupChestSpawnPoint> writeItemList = writeValue5;
+                List<GroupChestSpawnPoint> writeItemList = groupsChestSpawnPoint;
                 foreach (GroupChestSpawnPoint writeItem in writeItemList)
                 {
                     // Each spawn point group is written as a length-delimited field-7 sub-message,
@@ -545,11 +545,11 @@ namespace engine.data
                     ProtoWriter.EndSubItem(eventToken, dest);
                 }
             }
-            int writeValue6 = value.limitNPCs;
-            if (writeValue6 != default(int))
+            int limitNPCs = value.limitNPCs;
+            if (limitNPCs != default(int))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(writeValue6, dest);
+                ProtoWriter.WriteInt32(limitNPCs, dest);
             }
         }
         /// <summary>
